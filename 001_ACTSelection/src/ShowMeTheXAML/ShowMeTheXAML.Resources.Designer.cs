@@ -1,0 +1,6 @@
+namespace ShowMeTheXAML {
+    public static class XamlDictionary {
+        static XamlDictionary() {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ActLibrary.DetailSelection
+{
+    /// <summary>
+    /// Every field starts as an empty string, never null.
+    /// </summary>
+    public class SubWinCombDataGSTS_ECGA
+    {
+        public string MotSet { get; set; } = string.Empty;
+
+        public string Brake { get; set; } = string.Empty;
+
+        public string Encoder { get; set; } = string.Empty;
+
+        public string Cable { get; set; } = string.Empty;
+
+        public string Option { get; set; } = string.Empty;
+
+        public string If { get; set; } = string.Empty;
+
+        public string Dinrail { get; set; } = string.Empty;
+
+        public string IoCable { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Resets all eight fields to empty.
+        /// </summary>
+        public void clear()
+        {
+            MotSet = string.Empty;
+            Brake = string.Empty;
+            Encoder = string.Empty;
+            Cable = string.Empty;
+            Option = string.Empty;
+            If = string.Empty;
+            Dinrail = string.Empty;
+            IoCable = string.Empty;
+        }
+    }
+}

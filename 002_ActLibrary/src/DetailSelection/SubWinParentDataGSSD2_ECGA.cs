@@ -1,0 +1,10 @@
+namespace ActLibrary.DetailSelection
+{
+    /// <summary>
+    /// Has no fields and no clear method, so there is nothing to reset.
+    /// </summary>
+    public class SubWinParentDataGSSD2_ECGA
+    {
+
+    }
+}

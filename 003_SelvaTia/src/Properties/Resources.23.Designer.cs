@@ -1,0 +1,1060 @@
+namespace SelvaTia.Properties {
+    public partial class Resources {
+        
+        public static string AAL_ECMGC_C_I_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_I_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_I_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_L_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_L_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_C_V_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_C_V_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_00_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_00_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_00_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_00_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_00_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_00_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_00_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_00_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_01_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_01_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_02_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_02_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_03_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_03_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_I_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_I_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_00_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_00_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_00_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_00_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_00_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_00_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_00_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_00_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_01_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_01_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_02_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_02_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_03_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_03_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_L_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_L_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_00_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_00_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_00_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_00_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_00_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_00_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_00_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_00_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_01_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_01_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_02_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_02_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_03_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_03_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_12_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_12_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_12_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_12_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_12_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_12_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGC_S_V_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGC_S_V_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_00_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_00_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_01", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_03 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_03", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_05 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_05", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_06 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_06", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_01_07 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_01_07", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_02_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_02_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_02_02 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_02_02", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_02_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_02_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_03_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_03_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_03_04 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_03_04", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_04_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_04_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_08_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_08_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_10_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_10_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_12_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_12_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_13_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_13_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_14_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_14_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_15_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_15_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_16_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_16_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_20_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_20_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_I_22_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_I_22_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_L_00_00 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_L_00_00", resourceCulture);
+            }
+        }
+        
+        public static string AAL_ECMGD_FDP_C_L_00_01 {
+            get {
+                return ResourceManager.GetString("AAL_ECMGD_FDP_C_L_00_01", resourceCulture);
+            }
+        }
+    }
+}
