@@ -1,5 +1,4 @@
 using ActLibrary.Properties;
-using ActMonitoring.Lib;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using static PdfSharp.Drawing.XGraphics;

@@ -1,4 +1,3 @@
-using ActLibrary.UsageManagement;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using PdfSharp;

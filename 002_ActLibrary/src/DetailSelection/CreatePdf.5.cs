@@ -1,6 +1,6 @@
 namespace ActLibrary.DetailSelection
 {
-    public class CreatePdf
+    public partial class CreatePdf
     {
         private PdfSharp.Drawing.XFont font9Regular;
 

@@ -1,4 +1,3 @@
-using ActLibrary.Curation;
 using ActLibrary.Properties;
 using OxyPlot;
 using OxyPlot.Annotations;
