@@ -11,1365 +11,1365 @@ namespace SelvaTia.Properties {
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les arrêts fortuits d&apos;activités consécutifs en cas de dysfonctionnement ou de défaut capteur sur le traitement de TP164 CARNOT.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_02 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les soudures orbitales doivent être contrôlées par tomographie X en mode interne.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_03 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les sollicitations sur le manomètre protégé et resceller l&apos;assemblage tubulaire sur le retour des extractions en cas de pressurisation intempestive du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_04 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de pouvoir intervenir sur le traitement de tp en cas de défaut du retour de l&apos;extraction.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_05 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de format l&apos;assemblage tubulaire des extractions sur le retour des extractions en cas de pression anormalement basse.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_06 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de pouvoir réalisé des investigations en cas de détection de gaz.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_00_07 {
+        public static string AAL_ECMGD_PIO_B064_S_I_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Initiation hebdomadaire (Alarme 2nd niveau).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_00 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les arrêts fortuits d&apos;activités consécutifs en cas de dysfonctionnement ou de défaut capteur sur le traitement de TP164 CARNOT.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_01 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les dépôts déterminants sont dans les points bas (interne) sur le rapport de contrôle par tomographie X (ex en externe = les soudures sont excentrées ce qui nécessite le surfaçage de la soudure, sa réfection, etc...).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_02 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les sollicitations sur le manomètre protégé et resceller l&apos;assemblage tubulaire sur le retour des extractions en cas de pressurisation intempestive du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_03 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de pouvoir intervenir sur la distribution d&apos;azote sur le traitement de TP en cas de surpression du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_04 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet d&apos;éviter une pression été des produits contenus dans le pot décanteur supérieure à 2 bars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_01_05 {
+        public static string AAL_ECMGD_PIO_B064_S_I_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet d&apos;éviter une pression été des produits contenus dans le pot décanteur supérieure à 2,5 bars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_I_02_00 {
+        public static string AAL_ECMGD_PIO_B064_S_I_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_I_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Une réunion de restitution aura lieu le 23 mars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_00 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La société est intervenue sur site le 16 octobre 2023 pour réaliser les prestations suivantes:
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_01 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Observations:.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_02 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le prestataire a constaté une pression externe de 1,3 bars sur le Pot décanteur alors que la consigne d&apos;échappement est de 0,5 bar.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_03 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to De plus, l&apos;examen et les relevés par caméra thermique de l&apos;installation ont mis en évidence :
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_04 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le manomètre est identifié et protégé.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_05 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Certains actionnement de la détection Gaz ERAS continus indiquant des anomalies majeure sur la conception de la chaine avec les éléments suivants :
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_06 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_06", resourceCulture);
             }
         }
         
-        public static string AAL_FENRAVAN_PIO_B064_S_L_00_07 {
+        public static string AAL_ECMGD_PIO_B064_S_L_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage des soudures orbitales (qui relient les 4 tubes d&apos;aspiration à la bride DN50) est non conforme au niveau des joints soudés, ce point a été confirmé lors de l&apos;inspection par technique de tomographie X.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_00 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le défaut principale: Absence de soudure (par pénétration incomplète) au niveau de la racine de la soudure sur les tronçons externes (16 colonnes solidaires) ce qui a engendré une oxydation importante des queues mais aussi des assemblages internes.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_01 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le manomètre protégé et resceller l&apos;assemblage tubulaire sur le retour des extractions  est endommagée.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_02 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire des extractions sur le retour des extractions est cabossé (l&apos;accès au déchets non autorisé), l&apos;assemblage ne permet pas le retour des produit résiduels et l&apos;intervention nécessite des purges à l&apos;azote) au remplacement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_03 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le capteur Gaz n&apos;a pas pu être sortie automatiquement du BBA QUANTUM (système figease dinputy 2h00.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_04 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Si les dépôts identifiés restent interne la soudure pourra rester en l&apos;état. Si le dépôt déterminant est externe, la soudure devra être réalisé à nouveau pour garantir l&apos;étanchéité de l&apos;assemblage, les 16 queues et leurs sur-tubes devront être  redressées à nouveau.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_01_05 {
+        public static string AAL_ECMGD_PIO_B064_S_L_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;installation doit être soumise à un suivi hebdomadaire en surveillant  le manomètre, la présence de condensats dans la zone entre le Pot décanteur et la vanne d&apos;isolement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_L_02_00 {
+        public static string AAL_ECMGD_PIO_B064_S_L_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_L_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_L_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;installation est composée de 16 queues verticales (8 d&apos;un côté du Pot décanteur, 8 de l&apos;autre).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_00 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l&apos;absence de condensats entre la vanne aval du pot décanteur et la vanne d&apos;isolement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_01 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise en place, le cas échéant, d&apos;une recharge d&apos;azote à partir de la pression réseau.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_02 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en interne.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_03 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Protéger le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_04 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Changement de l&apos;assemblage tubulaire des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_05 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;intervention doit être réalisé par un opérateur habilité et par mesure de sécurité à l&apos;aide d&apos;un gant intégral porté sur un ANF en léger excès (max 0,5 bar).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_06 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_00_07 {
+        public static string AAL_ECMGD_PIO_B064_S_V_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire sur le retour des extractions est abîmé nécessite son remplacement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_00 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l’absence de présence de condensats et/ou si la pression relevée supérieure à 1,2 bars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_01 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en externe.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_02 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le nouveau assemblage tubulaire doit être réalisé par un opérateur habilité.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_03 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Un joint « à froid » de type PTFE sera positionnée à chaque extrémité intérieure du tube Silicone (= Joint PTFE = 2 Joints par assemblage).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_04 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_01_05 {
+        public static string AAL_ECMGD_PIO_B064_S_V_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La mise à l&apos;arrêt du Traitement est immédiate (fermeture des vannes automatiques, SDP & CTAH). Le Pot décanteur est totalement opérationnel et soumis tous les jours à des investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_B064_S_V_02_00 {
+        public static string AAL_ECMGD_PIO_B064_S_V_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_B064_S_V_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_B064_S_V_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Arrêt fortuit des activités.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_00 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Détérioration des joints soudés.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_01 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Disfonctionnement du manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_02 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour reporter les relevés de pression.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_03 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Non retour des condensats / produits dans le pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_04 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour intervenir sur le traitement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_05 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Déformation des queues (restrictions des diamètres intérieurs).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_06 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Détérioration de l&apos;assemblage tubulaire sur le retour des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_00_07 {
+        public static string AAL_ECMGD_PIO_S007_C_I_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impact sur :.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_00 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Production d&apos;acide chlorhydrique par radiolyse.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_01 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Corrosion du tube silicone pour assembler les queues de conditionnement et repiquage des déchets (Tygon déjà passé).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_02 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impossibilité de connaître la pression réelle sur le traitement (compris la surveillance hebdomadaire).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_03 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Possibilité que les produits processés contenus dans le pot décanteur se refoulasse dans la distribution azote (sécurité liasse tube).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_04 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Absence de la pressurisation permanente du pot décanteur &gt; possibilité de fumée et des vapeurs à risques dans la satellite (piquage réseau ANF PN16  et possibilité de cheminement intempestif&apos; interplan sur la future extension DEM).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_01_05 {
+        public static string AAL_ECMGD_PIO_S007_C_I_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise à l&apos;arrêt puis démarrage hebdomadaire du traitement (Alarme de 2ème niveau).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_I_02_00 {
+        public static string AAL_ECMGD_PIO_S007_C_I_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_I_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage des soudures orbitales.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_00 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_01 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La réinitialisation de la pression du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_02 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le non retour des condensats/produits dans le Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_03 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La distribution azote sur le traitement de TP.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_04 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les queues de colonnes affectées.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_05 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire des extractions sur le retour des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_06 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La capteur Gaz DS 180.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_00_07 {
+        public static string AAL_ECMGD_PIO_S007_C_L_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les arrêts fortuits d&apos;activités consécutifs en cas de dysfonctionnement ou de défaut capteur sur le traitement de TP164 CARNOT.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_00 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les dépôts déterminants sont dans les points bas (interne) sur le rapport de contrôle par tomographie X (ex en externe = Les soudures sont excentrées ce qui nécessite le sufçage de la soudure, sa réfection, etc…).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_01 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les sollicitations sur le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_02 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de pouvoir intervenir sur la distribution azote sur le traitement de TP en cas de surpression du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_03 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permets de format l&apos;assemblage tubulaire des extractions sur le retour des extractions en cas de pression anormalement basse.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_04 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de réaliser des investigations en cas de détection de gaz.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_01_05 {
+        public static string AAL_ECMGD_PIO_S007_C_L_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Initiation hebdomadaire (Alarme 2nd niveau).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_L_02_00 {
+        public static string AAL_ECMGD_PIO_S007_C_L_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_L_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_L_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;installation est composée de 16 queues verticales (8 d&apos;un côté du Pot décanteur, 8 de l&apos;autre).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_00 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l&apos;absence de condensats entre la vanne aval du pot décanteur et la vanne d&apos;isolement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_01 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise en place, le cas échéant, d&apos;une recharge d&apos;azote à partir de la pression réseau.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_02 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en interne.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_03 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Protéger le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_04 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Changement de l&apos;assemblage tubulaire des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_05 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;intervention doit être réalisé par un opérateur habilité et par mesure de sécurité à l&apos;aide d&apos;un gant intégral porté sur un ANF en léger excès (max 0,5 bar).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_06 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_00_07 {
+        public static string AAL_ECMGD_PIO_S007_C_V_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire sur le retour des extractions est abîmé nécessite son remplacement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_00 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l’absence de présence de condensats et/ou si la pression relevée supérieure à 1,2 bars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_01 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en externe.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_02 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le nouveau assemblage tubulaire doit être réalisé par un opérateur habilité.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_03 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Un joint « à froid » de type PTFE sera positionnée à chaque extrémité intérieure du tube Silicone (= Joint PTFE = 2 Joints par assemblage). &lt;prendre des photos&gt;.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_04 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_01_05 {
+        public static string AAL_ECMGD_PIO_S007_C_V_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La mise à l&apos;arrêt du Traitement est immédiate (fermeture des vannes automatiques, SDP & CTAH). Le Pot décanteur est totalement opérationnel et soumis tous les jours à des investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_C_V_02_00 {
+        public static string AAL_ECMGD_PIO_S007_C_V_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_C_V_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_C_V_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Arrêt fortuit des activités.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_00 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Détérioration des joints soudés.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_01 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Disfonctionnement du manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_02 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour reporter les relevés de pression.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_03 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Non retour des condensats / produits dans le pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_04 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour intervenir sur le traitement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_05 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Déformation des queues (restrictions des diamètres intérieurs).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_06 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Détérioration de l&apos;assemblage tubulaire sur le retour des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_00_07 {
+        public static string AAL_ECMGD_PIO_S007_S_I_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impact sur :.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_00 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Production d&apos;acide chlorhydrique par radiolyse.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_01 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Corrosion du tube silicone pour assembler les queues de conditionnement et repiquage des déchets (Tygon déjà passé).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_02 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impossibilité de connaître la pression réelle sur le traitement (compris la surveillance hebdomadaire).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_03 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Possibilité que les produits processés contenus dans le pot décanteur se refoulasse dans la distribution azote (sécurité liasse tube).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_04 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Absence de la pressurisation permanente du pot décanteur &gt; possibilité de fumée et des vapeurs à risques dans la satellite (piquage réseau ANF PN16  et possibilité de cheminement intempestif&apos; interplan sur la future extension DEM).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_01_05 {
+        public static string AAL_ECMGD_PIO_S007_S_I_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise à l&apos;arrêt puis démarrage hebdomadaire du traitement (Alarme de 2ème niveau).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_I_02_00 {
+        public static string AAL_ECMGD_PIO_S007_S_I_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_I_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage des soudures orbitales.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_00 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_01 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La réinitialisation de la pression du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_02 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le non retour des condensats/produits dans le Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_03 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La distribution azote sur le traitement de TP.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_04 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les queues de colonnes affectées.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_05 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire des extractions sur le retour des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_06 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La capteur Gaz DS 180.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_00_07 {
+        public static string AAL_ECMGD_PIO_S007_S_L_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les arrêts fortuits d&apos;activités consécutifs en cas de dysfonctionnement ou de défaut capteur sur le traitement de TP164 CARNOT.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_00 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Les dépôts déterminants sont dans les points bas (interne) sur le rapport de contrôle par tomographie X (ex en externe = Les soudures sont excentrées ce qui nécessite le sufçage de la soudure, sa réfection, etc…).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_01 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de limiter les sollicitations sur le manomètre protégé.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_02 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de pouvoir intervenir sur la distribution d&apos;azote sur le traitement de TP en cas de surpression du Pot décanteur.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_03 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permets de format l&apos;assemblage tubulaire des extractions sur le retour des extractions en cas de pression anormalement basse.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_04 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Permet de réaliser des investigations en cas de détection de gaz.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_01_05 {
+        public static string AAL_ECMGD_PIO_S007_S_L_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Initiation hebdomadaire (Alarme 2nd niveau).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_L_02_00 {
+        public static string AAL_ECMGD_PIO_S007_S_L_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_L_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_L_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;installation est composée de 16 queues verticales (8 d&apos;un côté du Pot décanteur, 8 de l&apos;autre).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_00 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l&apos;absence de condensats entre la vanne aval du pot décanteur et la vanne d&apos;isolement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_01 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise en place, le cas échéant, d&apos;une recharge d&apos;azote à partir de la pression réseau.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_02 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en interne.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_03 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Protéger le manomètre.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_04 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Purges à l&apos;azote puis instaler assemblage tubulaire des extractions.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_05 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;intervention doit être réalisé par un opérateur habilité et par mesure de sécurité à l&apos;aide d&apos;un gant intégral porté sur un ANF en léger excès (max 0,5 bar).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_06 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_00_07 {
+        public static string AAL_ECMGD_PIO_S007_S_V_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to L&apos;assemblage tubulaire sur le retour des extractions est abîmé nécessite son remplacement.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_00 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérification de l’absence de présence de condensats et/ou si la pression relevée supérieure à 1,2 bars.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_01 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Expertiser la soudure en tomographie X en externe.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_02 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le nouveau assemblage tubulaire doit être réalisé par un opérateur habilité.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_03 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Un joint « à froid » de type PTFE sera positionnée à chaque extrémité intérieure du tube Silicone (= Joint PTFE = 2 Joints par assemblage).
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_04 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Rechercher d&apos;autres causes liées à l&apos;absence de fonctionnement du détecteur Gaz (Portable GEXP) ou réaliser d&apos;autres investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_01_05 {
+        public static string AAL_ECMGD_PIO_S007_S_V_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La mise à l&apos;arrêt du Traitement est immédiate (fermeture des vannes automatiques, SDP &amp; CTAH). Le Pot décanteur est totalement opérationnel et soumis tous les jours à des investigations.
         /// </summary>
-        public static string AAL_FENRAVAN_PIO_S007_S_V_02_00 {
+        public static string AAL_ECMGD_PIO_S007_S_V_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_PIO_S007_S_V_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_PIO_S007_S_V_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Arrêt fortuit des activités.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_00 {
+        public static string AAL_ECMGD_SDP_C_I_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Fuite sur les interfaces (torique, flexible...).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_01 {
+        public static string AAL_ECMGD_SDP_C_I_00_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Fuite d&apos;hélium sur le circuit hélium.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_02 {
+        public static string AAL_ECMGD_SDP_C_I_00_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour reporter les index de pression.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_03 {
+        public static string AAL_ECMGD_SDP_C_I_00_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Non redémarrage de la chasse chaude (Opération hebdomadaire).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_04 {
+        public static string AAL_ECMGD_SDP_C_I_00_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Mise à l&apos;arrêt des opérations en cours.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_05 {
+        public static string AAL_ECMGD_SDP_C_I_00_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Prévenir le service opérateur en cas d&apos;arrêt prolongé (Arrêt des manutentions fut).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_06 {
+        public static string AAL_ECMGD_SDP_C_I_00_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Le service opératoire sera en même temps prévenu (MIP) pour toute opération de manutention d&apos;amiante.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_00_07 {
+        public static string AAL_ECMGD_SDP_C_I_00_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_00_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impact sur :.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_00 {
+        public static string AAL_ECMGD_SDP_C_I_01_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Pollution atmosphérique (micro déversement).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_01 {
+        public static string AAL_ECMGD_SDP_C_I_01_01 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_01", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Blocage des opérations décaissement de big bag et chargement au D7 rendant quasi-infaisable l&apos;objectif porté par le GCAC.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_02 {
+        public static string AAL_ECMGD_SDP_C_I_01_02 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_02", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Brèche dans le mur de confinement entachant la classe NC0 (Sachant que le traitement est en dépression).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_03 {
+        public static string AAL_ECMGD_SDP_C_I_01_03 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_03", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Difficulté pour intervenir sur le traitement.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_04 {
+        public static string AAL_ECMGD_SDP_C_I_01_04 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_04", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vieillissement des interfaces &gt; proximité arrêt programmés.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_05 {
+        public static string AAL_ECMGD_SDP_C_I_01_05 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_05", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Impact sur :.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_06 {
+        public static string AAL_ECMGD_SDP_C_I_01_06 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_06", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Opérations critiques en ce moment (qualification de lignes en prévision du VN3).
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_01_07 {
+        public static string AAL_ECMGD_SDP_C_I_01_07 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_01_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_01_07", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Vérifier l&apos;absence de fuite visible et au renifleur sur les interfaces.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_02_00 {
+        public static string AAL_ECMGD_SDP_C_I_02_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_02_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to Alarme prolongée, maintien des opérations en cours avec déclaration de l&apos;alarme au service opérateur.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_I_04_00 {
+        public static string AAL_ECMGD_SDP_C_I_04_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_I_04_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_I_04_00", resourceCulture);
             }
         }
         
         /// <summary>
         ///   Returns a localized string similar to La société est intervenue sur site le 15 février 2024 pour réaliser les prestations suivantes:.
         /// </summary>
-        public static string AAL_FENRAVAN_SDP_C_L_00_00 {
+        public static string AAL_ECMGD_SDP_C_L_00_00 {
             get {
-                return ResourceManager.GetString("AAL_FENRAVAN_SDP_C_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECMGD_SDP_C_L_00_00", resourceCulture);
             }
         }
     }

@@ -65,849 +65,849 @@ namespace SelvaTia.Properties {
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_0 {
+        public static string AAL_COMBOBOX_0 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_0", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_0", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_1 {
+        public static string AAL_COMBOBOX_1 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_1", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_1", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_2 {
+        public static string AAL_COMBOBOX_2 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_2", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_2", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_3 {
+        public static string AAL_COMBOBOX_3 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_3", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_3", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_4 {
+        public static string AAL_COMBOBOX_4 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_4", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_4", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_5 {
+        public static string AAL_COMBOBOX_5 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_5", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_5", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_6 {
+        public static string AAL_COMBOBOX_6 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_6", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_6", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_7 {
+        public static string AAL_COMBOBOX_7 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_7", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_7", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_COMBOBOX_8 {
+        public static string AAL_COMBOBOX_8 {
             get {
-                return ResourceManager.GetString("PRITEDEX_COMBOBOX_8", resourceCulture);
+                return ResourceManager.GetString("AAL_COMBOBOX_8", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_03_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_03_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_03_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_03_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_04_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_04_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_04_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_04_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_05_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_05_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_05_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_05_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_06_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_06_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_06_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_06_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_08_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_08_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_08_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_08_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_10_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_10_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_10_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_10_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_10_02 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_10_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_10_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_10_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_10_04 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_10_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_10_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_10_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_10_08 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_10_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_10_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_10_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_10_12 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_10_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_10_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_10_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_11_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_11_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_11_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_11_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_12_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_12_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_12_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_12_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_14_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_14_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_14_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_14_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_I_15_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_I_15_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_I_15_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_I_15_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_03_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_03_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_03_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_03_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_04_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_04_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_04_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_04_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_05_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_05_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_05_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_05_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_06_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_06_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_06_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_06_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_08_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_08_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_08_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_08_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_10_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_10_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_10_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_10_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_10_02 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_10_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_10_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_10_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_10_04 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_10_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_10_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_10_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_10_08 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_10_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_10_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_10_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_10_12 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_10_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_10_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_10_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_11_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_11_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_11_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_11_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_12_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_12_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_12_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_12_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_14_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_14_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_14_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_14_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_L_15_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_L_15_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_L_15_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_L_15_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_03_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_03_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_03_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_03_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_04_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_04_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_04_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_04_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_05_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_05_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_05_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_05_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_06_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_06_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_06_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_06_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_08_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_08_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_08_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_08_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_10_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_10_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_10_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_10_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_10_02 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_10_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_10_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_10_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_10_04 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_10_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_10_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_10_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_10_08 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_10_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_10_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_10_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_10_12 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_10_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_10_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_10_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_11_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_11_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_11_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_11_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_12_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_12_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_12_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_12_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_14_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_14_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_14_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_14_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REGI_V_15_00 {
+        public static string AAL_ECG_CL_FDP_C_REGI_V_15_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REGI_V_15_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REGI_V_15_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_01 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_01 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_01", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_02 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_03 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_03 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_03", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_07 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_07 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_07", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_08 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_09 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_09 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_09", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_09", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_10 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_10 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_10", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_10", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_11 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_11 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_11", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_11", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_14 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_14 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_14", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_14", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_00_15 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_00_15 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_00_15", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_00_15", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_01_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_01_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_01_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_01_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_I_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_I_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_I_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_I_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_01 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_01 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_01", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_02 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_03 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_03 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_03", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_07 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_07 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_07", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_08 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_09 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_09 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_09", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_09", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_10 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_10 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_10", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_10", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_11 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_11 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_11", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_11", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_14 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_14 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_14", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_14", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_00_15 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_00_15 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_00_15", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_00_15", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_01_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_01_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_01_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_01_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_L_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_L_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_L_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_L_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_01 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_01 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_01", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_01", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_02 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_02 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_02", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_02", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_03 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_03 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_03", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_03", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_07 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_07 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_07", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_07", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_08 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_08 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_08", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_08", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_09 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_09 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_09", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_09", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_10 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_10 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_10", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_10", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_11 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_11 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_11", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_11", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_14 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_14 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_14", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_14", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_00_15 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_00_15 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_00_15", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_00_15", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_04 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_04 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_04", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_04", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_05 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_05 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_05", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_05", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_06 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_06 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_06", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_06", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_12 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_12 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_12", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_12", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_01_13 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_01_13 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_01_13", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_01_13", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_02_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_C_REIO_V_07_00 {
+        public static string AAL_ECG_CL_FDP_C_REIO_V_07_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_C_REIO_V_07_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_C_REIO_V_07_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_00_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_00_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_00_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_00_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_02_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_02_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_02_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_02_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_03_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_03_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_03_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_03_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_04_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_04_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_04_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_04_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_05_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_05_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_05_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_05_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_06_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_06_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_06_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_06_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_10_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_10_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_10_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_10_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_12_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_12_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_12_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_12_00", resourceCulture);
             }
         }
         
-        public static string PRITEDEX_ECG_CL_FDP_S_REGI_I_14_00 {
+        public static string AAL_ECG_CL_FDP_S_REGI_I_14_00 {
             get {
-                return ResourceManager.GetString("PRITEDEX_ECG_CL_FDP_S_REGI_I_14_00", resourceCulture);
+                return ResourceManager.GetString("AAL_ECG_CL_FDP_S_REGI_I_14_00", resourceCulture);
             }
         }
     }
