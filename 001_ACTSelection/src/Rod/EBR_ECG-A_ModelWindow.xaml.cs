@@ -8,7 +8,6 @@ using System.Windows.Media;
 using System.Windows.Automation;
 using System.Windows.Interop;
 using DataGrid = System.Windows.Controls.DataGrid;
-using ACT_Selection.Action;
 using ACT_Selection.Slider;
 using ACT_Selection.Rod;
 using ActLibrary.DetailSelection;

@@ -1,4 +1,4 @@
-using ActLibrary.DetailSelection.CheckCondition;
+using static ActLibrary.DetailSelection.CheckCondition;
 using ActLibrary.DetailSelection;
 using System;
 using System.IO;

@@ -1,5 +1,3 @@
-using ActLibrary.UI;
-using Actuator_Selection.Reports;
 using Microsoft.Win32;
 using OxyPlot.Series;
 using OxyPlot;

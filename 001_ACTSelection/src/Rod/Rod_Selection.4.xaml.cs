@@ -1,4 +1,3 @@
-using ACT_Selection.Properties;
 using ActLibrary;
 using ActLibrary.DetailSelection;
 using Microsoft.VisualBasic;

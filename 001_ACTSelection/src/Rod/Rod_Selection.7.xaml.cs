@@ -9,7 +9,6 @@ using System.Windows.Media.Imaging;
 using ActLibrary.DetailSelection;
 using OxyPlot;
 using OxyPlot.Wpf;
-using static ActLibrary.Common.Common_Method;
 
 namespace ACT_Selection.Rod
 {

@@ -1,8 +1,3 @@
-using ACT_Selection.File.Pdf;
-using ACT_Selection.File.Report;
-using ACT_Selection.ModelStructure;
-using ComponentSearch;
-using Microsoft.Data.SqlClient;
 using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Annotations;

@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using static ACT_Selection.Common_Function;
 using ActLibrary;
 using OxyPlot;
 using OxyPlot.Series;
@@ -107,6 +106,7 @@ namespace ACT_Selection.Rod
         private static string selectedText_POSI;
         private static string selectedText_OPTION;
         private float Press_Max = 0;
+        private Common.AppEnvironment env;
 
         /// <summary>
         /// The travel-distance box and slider start disabled to match the unchecked checkbox; the
@@ -137,6 +137,14 @@ namespace ACT_Selection.Rod
                 View_cmb_RodCondition_OpeMethod.Items.Add("押付け動作");
             }
             
+        }
+
+        /// <summary>
+        /// Called by the application after construction and before the screen is shown.
+        /// </summary>
+        public void Initialize(Common.AppEnvironment env)
+        {
+            this.env = env;
         }
 
         //選定開始

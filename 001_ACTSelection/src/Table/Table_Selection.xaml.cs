@@ -13,7 +13,6 @@ using System.Windows.Data;
 using System.Windows.Media;
 using ActLibrary;
 using ActLibrary.DetailSelection;
-using ActLibrary.ModelSelection;
 using ACT_Selection.Slider;
 namespace ACT_Selection.Table
 {
@@ -108,6 +107,7 @@ namespace ACT_Selection.Table
         private static string selectedText_POSI = null;
         private static string selectedText_OPTION = null;
         private static string selectedText_Stroke = null;
+        private Common.AppEnvironment env;
 
 
         /// <summary>
@@ -208,6 +208,14 @@ namespace ACT_Selection.Table
                 View_cmb_TableCondition_OpeMethod.Items.Add("位置決め動作");
                 View_cmb_TableCondition_OpeMethod.Items.Add("押付け動作");
             }
+        }
+
+        /// <summary>
+        /// Called by the application after construction and before the screen is shown.
+        /// </summary>
+        public void Initialize(Common.AppEnvironment env)
+        {
+            this.env = env;
         }
 
         // 計算開始ﾎﾞﾀﾝｸﾞﾘｯｸ
