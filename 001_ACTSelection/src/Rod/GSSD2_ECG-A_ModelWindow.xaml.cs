@@ -101,7 +101,7 @@ namespace ACT_Selection.Rod
             if (!View_cmb_FlangeSelect_GSSD2.Items.Contains("取付金具無し"))
             {
                 View_cmb_FlangeSelect_GSSD2.Items.Add("取付金具無し");
-                View_cmb_FlangeSelect_GSSD2.Items.Add("ロッド型フランジ(FA)");
+                View_cmb_FlangeSelect_GSSD2.Items.Add("ロッド側フランジ(FA)");
             }
 
             // ロッド先端めねじを選択時

@@ -440,7 +440,7 @@ namespace ACT_Selection.Rod
             EnableModelCondition(1);
 
 
-            if ((string)View_cmb_RodCondition_Size.SelectedItem == "EBR")
+            if ((string)View_cmb_RodCondition_Model.SelectedItem == "EBR")
             {
                 View_cmb_RodCondition_MotSet.Items.Clear();
                 View_cmb_RodCondition_MotSet.Items.Add("ストレート");

@@ -494,7 +494,7 @@ namespace ACT_Selection.Rod
                 adjust = adjust.Replace("以下", "");
                 this.TextBlock_Condition_Comment.Text += "・可搬質量が上限を超えています。\n\u3000" + adjust + "[kg]以下に設定してください。\n";
             }
-            if (dataGrid_Result_Rod[1].ResultColumn3 == "NG" && dataGrid_Result_Rod[0].ResultColumn1 != "-")
+            if (dataGrid_Result_Rod[1].ResultColumn3 == "NG" && dataGrid_Result_Rod[1].ResultColumn1 != "-")
             {
                 // 許容モーメント
                 adjust = dataGrid_Result_Rod[1].ResultColumn1 ?? "";

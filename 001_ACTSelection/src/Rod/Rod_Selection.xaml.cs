@@ -157,10 +157,9 @@ namespace ACT_Selection.Rod
             Rod_PayLoad_Text.Foreground = new SolidColorBrush(Colors.Black);
             OptionSelect.Foreground = new SolidColorBrush(Colors.Black);
 
-            // Runs before any of the checks below, so an empty or non-numeric stroke throws here
-            // instead of reaching the message boxes; Convert.ToInt16 also throws on a decimal such
-            // as "12.5" or a value above 32767.
-            ActLibrary.Calculation.StrokeForData = Convert.ToInt16(Rod_Stroke_Text.Text);
+            // Runs before any of the checks below; an empty or non-numeric stroke gives 0 here and
+            // is reported by the message boxes below.
+            ActLibrary.Calculation.StrokeForData = short.TryParse(Rod_Stroke_Text.Text, out short strokeForData) ? strokeForData : 0;
 
             // 入力チェック
             int int_Rod_StrokeInput;

@@ -467,7 +467,7 @@ namespace ACT_Selection.Slider
             }
             else
             {
-                View_cmb_IOCableSelect.SelectedItem = "無し(NN)";
+                View_cmb_IOCableSelect.SelectedItem = "無し(00)";
                 View_cmb_IOCableSelect.IsEnabled = false;
                 View_cmb_IOCableSelect.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
             }

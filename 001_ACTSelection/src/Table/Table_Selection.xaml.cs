@@ -228,14 +228,14 @@ namespace ACT_Selection.Table
             OptionSelect.Foreground = new SolidColorBrush(System.Windows.Media.Colors.Black);
 
             // Codes passed to the calculation. Horizontal and wall both map to 1, so the tentative
-            // formulas treat them alike. Every option index except 2, 3 and 4 maps to 1.
+            // formulas treat them alike. Option index 0 maps to 1 (標準) and 1 (P4) to 2 (C_P4_FP1).
             int intHorizontal = 1;                      // 水平
             int intWall = 1;                            // 壁掛
             int intVertical = 2;                        // 垂直
             int intECMG = 1;                            // (1)ECMG(更新前)
             int intECG = 2;                             // (2)ECG(更新後)
             int intUndecidedOption = 1;                 // 特になし
-            int intSpecialOption = 1;                   // 特殊オプションについて
+            int intSpecialOption = 2;                   // 特殊オプションについて
             int intDoubleCable = 2;                     // ダブルコネクタ仕様
             int intSecondaryBattery_F = 2;              // 二次電池仕様(フランジ付)
             int intSecondaryBattery_N = 2;              // 二次電池仕様(フランジなし)
@@ -427,8 +427,7 @@ namespace ACT_Selection.Table
 
             InputController_Text.Text = selectedText_CTRL;
 
-            // OptionSelect holds at most two entries, so only indices 0 and 1 occur, and both give
-            // 1.
+            // OptionSelect holds at most two entries, so only indices 0 and 1 occur.
             if (OptionSelect.SelectedIndex == 0)        // 特になし
             {
                 CalculationForTable.IOption = intUndecidedOption;
