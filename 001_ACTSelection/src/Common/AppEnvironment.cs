@@ -5,11 +5,11 @@ namespace Common
     /// </summary>
     public class AppEnvironment
     {
-        public AppConfig Config { get; private set; } = new AppConfig();
+        private AppConfig config = new AppConfig();
 
         public void Initialize(AppConfig config)
         {
-            Config = config;
+            this.config = config;
         }
     }
 }
