@@ -395,8 +395,8 @@ namespace SelvaTia.Apl.AdressAllocation
                     // Area numbers are written in hexadecimal without a prefix, so 255 appears as
                     // FF.
                     list.Add(Properties.Resources.AAL_TEXT_0 + ":" + inputdata_info.User_Name[0] + ", " + inputdata_info.User_Number[0].ToString("X"));
-                    list.Add(Properties.Resources.AAL_TEXT_2 + ":" + inputdata_info.User_Name[1] + ", " + inputdata_info.User_Number[1].ToString("X"));
-                    list.Add(Properties.Resources.AAL_TEXT_1 + ":" + inputdata_info.User_Name[2] + ", " + inputdata_info.User_Number[2].ToString("X"));
+                    list.Add(Properties.Resources.AAL_TEXT_1 + ":" + inputdata_info.User_Name[1] + ", " + inputdata_info.User_Number[1].ToString("X"));
+                    list.Add(Properties.Resources.AAL_TEXT_2 + ":" + inputdata_info.User_Name[2] + ", " + inputdata_info.User_Number[2].ToString("X"));
                     list.Add(Properties.Resources.AAL_TEXT_3 + ":" + inputdata_info.User_Name[3] + ", " + inputdata_info.User_Number[3].ToString("X"));
                     break;
                 case "EtherNet/IP":

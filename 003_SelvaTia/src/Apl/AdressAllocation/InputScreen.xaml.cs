@@ -920,8 +920,8 @@ namespace SelvaTia.Apl.AdressAllocation
                 {
                     mulMode[i].SelectedIndex = 0;
                 }
-                // Byte_Bulk_Obtain writes the shared ECMG_Mode_Byte field, which Bulk_ByteCalc
-                // then reads. This order must stay.
+                // Byte_Bulk_Obtain writes the shared ECMG_Mode_Byte field; it is kept in
+                // ECMG_Bulk_Mode_Byte, which Bulk_ByteCalc reads. This order must stay.
                 Byte_Bulk_Obtain(Selected_BulkMode_Num);
                 ECMG_Bulk_Mode_Byte = ECMG_Mode_Byte;
                 Bulk_ByteCalc();
@@ -1620,7 +1620,7 @@ namespace SelvaTia.Apl.AdressAllocation
             // Outside 1..16 the total stays 0 and ECMG_D_SUM_Byte keeps its previous value.
             if (Number_of_Axes >= 1 && Number_of_Axes <= 16)
             {
-                ECMG_Bulk_SUM_Byte = ECMG_Mode_Byte * Number_of_Axes;
+                ECMG_Bulk_SUM_Byte = ECMG_Bulk_Mode_Byte * Number_of_Axes;
             }
             else
             {
