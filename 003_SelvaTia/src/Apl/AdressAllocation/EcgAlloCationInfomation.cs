@@ -6,10 +6,11 @@ namespace SelvaTia.Apl.AdressAllocation
     public static partial class EcgAlloCationInfomation
     {
         /// <summary>
-        /// Every list is a static field, so one instance is shared process-wide and starts empty
-        /// rather than null. Entries added by one screen are visible to every other screen until
-        /// removed. The fields are not readonly, so assigning a new list replaces it for later
-        /// readers only; code still holding the old reference keeps reading the old list.
+        /// Every list is a static field, so one instance is shared process-wide; the static
+        /// constructor in EcgAlloCationInfomation.Data.cs fills it from the resource keys.
+        /// Entries added by one screen are visible to every other screen until removed. The
+        /// fields are not readonly, so assigning a new list replaces it for later readers only;
+        /// code still holding the old reference keeps reading the old list.
         /// </summary>
         public static List<AlloCationInfomation> ECG_NP_PIO_B064_S = [];
         public static List<AlloCationInfomation> ECG_NP_PIO_B064_C = [];
