@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+
+namespace ACT_Selection.Gripper
+{
+    /// <summary>
+    /// Gripper_Selection.xaml の相互作用ロジック
+    /// </summary>
+    public partial class Gripper_Selection : UserControl
+    {
+        private Common.AppEnvironment env;
+
+        public Gripper_Selection()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Called by the application after construction and before the screen is shown.
+        /// </summary>
+        public void Initialize(Common.AppEnvironment env)
+        {
+            this.env = env;
+        }
+    }
+}
