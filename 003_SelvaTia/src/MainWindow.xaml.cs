@@ -7,7 +7,6 @@ using System.Windows.Controls.Primitives;
 using ACT_Selection.Table;
 using ACT_Selection.Stopper;
 using Common;
-using Common.DataBase;
 using ACT_Selection.Slider;
 using ACT_Selection.Rod;
 using ACT_Selection.Gripper;
