@@ -1,8 +1,7 @@
-using System.Collections.Generic;
-using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using ActLibrary;
+using static ACT_Selection.SelectionInput;
 using ActLibrary.Extension;
 
 namespace ACT_Selection.Gripper
@@ -62,57 +61,8 @@ namespace ACT_Selection.Gripper
             CalculationForGripper.calc("Gripper");
 
             //計算結果をグリッドに反映（列名は Rod/Table と同じ Columns0～）
-            DataTable dt = new DataTable();
-            for (int i = 0; i < 9; i++)
-            {
-                dt.Columns.Add("Columns" + i);
-            }
-            foreach (List<object> lo in CalcValueForGripper.CalcList)
-            {
-                DataRow row = dt.NewRow();
-                for (int i = 0; i < lo.Count; i++)
-                {
-                    row[i] = lo[i];
-                }
-                dt.Rows.Add(row);
-            }
-            ProvisionalSelection_Grid.ItemsSource = dt.DefaultView;
-
-            if (CalcValueForGripper.CalcList.Count == 0)
-            {
-                MessageBox.Show("条件を満たすアクチュエータがありません。\nストロークまたは負荷条件を入力し直してください。");
-            }
+            ShowCalcList(ProvisionalSelection_Grid, CalcValueForGripper.CalcList, 9);
         }
 
-        /// <summary>
-        /// Checks one input as CalcStart_Button_Click does on Rod and Table: empty, not a number
-        /// (not a whole number where integer is set), and 0 where nonZero is set.
-        /// </summary>
-        private static bool CheckNumber(TextBox textBox, bool integer, bool nonZero, out double value)
-        {
-            value = 0;
-            if (string.IsNullOrWhiteSpace(textBox.Text))
-            {
-                MessageBox.Show("何も入力されていません。", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Warning);
-                return false;
-            }
-            int intValue = 0;
-            bool parsed = integer ? int.TryParse(textBox.Text, out intValue) : double.TryParse(textBox.Text, out value);
-            if (!parsed)
-            {
-                MessageBox.Show("数値以外のデータが含まれています。", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
-                return false;
-            }
-            if (integer)
-            {
-                value = intValue;
-            }
-            if (nonZero && value == 0)
-            {
-                MessageBox.Show("0以外の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
-                return false;
-            }
-            return true;
-        }
     }
 }

@@ -1,8 +1,7 @@
-using System.Collections.Generic;
-using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using ActLibrary;
+using static ACT_Selection.SelectionInput;
 
 namespace ACT_Selection.Guide1
 {
@@ -30,22 +29,9 @@ namespace ACT_Selection.Guide1
         private void CalcStart_Button_Click(object sender, RoutedEventArgs e)
         {
             // 入力チェック（Rod/Table と同じメッセージ）
-            if (!CheckNumber(Guide_Stroke_Text, true, true, out double stroke))
+            if (!CheckStrokes(Guide_Stroke_Text, Guide_MotionStroke_CheckBox, Guide_MotionStroke_Text, out double stroke, out double motionStroke))
             {
                 return;
-            }
-            double motionStroke = stroke;
-            if (Guide_MotionStroke_CheckBox.IsChecked == true)
-            {
-                if (!CheckNumber(Guide_MotionStroke_Text, false, true, out motionStroke))
-                {
-                    return;
-                }
-                if (motionStroke > stroke)
-                {
-                    MessageBox.Show("ストローク以内の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
-                    return;
-                }
             }
             if (!CheckNumber(Guide_TactTime_Text, false, true, out double time))
             {
@@ -85,57 +71,8 @@ namespace ACT_Selection.Guide1
             CalculationForGuide.calc("Guide");
 
             //計算結果をグリッドに反映（列名は Rod/Table と同じ Columns0～）
-            DataTable dt = new DataTable();
-            for (int i = 0; i < 10; i++)
-            {
-                dt.Columns.Add("Columns" + i);
-            }
-            foreach (List<object> lo in CalcValueForGuide.CalcList)
-            {
-                DataRow row = dt.NewRow();
-                for (int i = 0; i < lo.Count; i++)
-                {
-                    row[i] = lo[i];
-                }
-                dt.Rows.Add(row);
-            }
-            ProvisionalSelection_Grid.ItemsSource = dt.DefaultView;
-
-            if (CalcValueForGuide.CalcList.Count == 0)
-            {
-                MessageBox.Show("条件を満たすアクチュエータがありません。\nストロークまたは負荷条件を入力し直してください。");
-            }
+            ShowCalcList(ProvisionalSelection_Grid, CalcValueForGuide.CalcList, 10);
         }
 
-        /// <summary>
-        /// Checks one input as CalcStart_Button_Click does on Rod and Table: empty, not a number
-        /// (not a whole number where integer is set), and 0 where nonZero is set.
-        /// </summary>
-        private static bool CheckNumber(TextBox textBox, bool integer, bool nonZero, out double value)
-        {
-            value = 0;
-            if (string.IsNullOrWhiteSpace(textBox.Text))
-            {
-                MessageBox.Show("何も入力されていません。", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Warning);
-                return false;
-            }
-            int intValue = 0;
-            bool parsed = integer ? int.TryParse(textBox.Text, out intValue) : double.TryParse(textBox.Text, out value);
-            if (!parsed)
-            {
-                MessageBox.Show("数値以外のデータが含まれています。", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
-                return false;
-            }
-            if (integer)
-            {
-                value = intValue;
-            }
-            if (nonZero && value == 0)
-            {
-                MessageBox.Show("0以外の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
-                return false;
-            }
-            return true;
-        }
     }
 }
