@@ -39,3 +39,8 @@ namespace System.Windows
         }
     }
 }
+
+// Namespaces named by unused using lines of CalculationForGripper.cs.
+namespace System.Windows.Documents.DocumentStructures { }
+
+namespace System.Windows.Media.Animation { }
