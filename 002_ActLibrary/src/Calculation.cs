@@ -905,11 +905,6 @@ namespace ActLibrary
                     // Since a new acceptable value is added from the number of columns with each loop, it is necessary to reset it.
                     List<List<double>> acceptList = new List<List<double>>();
 
-                    foreach (var cellsTable in PayLoadTableData[i])
-                    {
-                        int cellCount = cellsTable.Count();
-                    }
-
                     for (int j = 1; j < PayLoadTableData.Count(); j++)
                     {
                         // Determine if PayLoadTableData Have the same number of columns

@@ -559,11 +559,6 @@ namespace ActLibrary
                     // 速度と加速度を取り出す用のリスト(forの中では初期化させる)
                     List<List<double>> result_local = new List<List<double>>();
 
-                    foreach (var row in PayLoadTableData[i])
-                    {
-                        int rowlen = row.Count();
-                    }
-
                     for (int PayLoadIndex = 1; PayLoadIndex < PayLoadTableData.Count; PayLoadIndex++)
                     {
                         //  0: {速度, ペイロード, 加速度,減速度, 意味無し }
