@@ -316,12 +316,12 @@ namespace ActLibrary
             {
                 for (int i = colIndex; i > 0; i--)
                 {
-                    for (int j = 1; j < PayLoadTableData.Count; j++)
+                    for (int j = 1; j <= PayLoadTableData.Count; j++)
                     {
                         List<double> add_temp = new List<double>();
-                        // A row that is empty or shorter than the one before it ends the table,
-                        // and row j-1 is taken without comparing its cell.
-                        if (PayLoadTableData[j].Count < PayLoadTableData[j - 1].Count
+                        // The table ends after its last row, or at a row that is empty or shorter
+                        // than the one before it, and row j-1 is taken without comparing its cell.
+                        if (j == PayLoadTableData.Count || PayLoadTableData[j].Count < PayLoadTableData[j - 1].Count
                             || PayLoadTableData[j].Count == 0)
                         {
                             add_temp.Add(Convert.ToDouble(PayLoadTableData[0][i]));

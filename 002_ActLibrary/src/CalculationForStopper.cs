@@ -369,11 +369,6 @@ namespace ActLibrary
                 for (int column = 1; column <= rows; column++)
                 {
                     List<List<double>> ExtractionSpeedtmp = new List<List<double>>();
-                    foreach (var elemen in PayLoadTableData[column]) //　リストの長さ)
-                    {
-                        var num = elemen.Count();
-                    }
-
                     for (int row = 1; row < PayLoadTableData.Count; row++)
                     {
                         List<double> RowList = new List<double>();
@@ -705,8 +700,8 @@ namespace ActLibrary
 
                 if (minValueSpeed != null)
                 {
-                    // The first row in time_List with that speed is used.
-                    rowWithMinValue = time_List.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == minValueSpeed);
+                    // The first passing row with that speed is used.
+                    rowWithMinValue = ValidLine.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == minValueSpeed);
                 }
                 else
                 {

@@ -291,8 +291,8 @@ namespace ActLibrary
         /// In the table, row 0 holds acceleration values from column 1 on, and column 0 of later
         /// rows holds speeds. Each cell is the payload allowed at that speed and acceleration. For
         /// each acceleration column k, the result gets [acceleration, speed, payload] from the last
-        /// row whose payload is still at least InputPayLoad. A column that never drops below
-        /// InputPayLoad, with no short row after it, adds no entry.
+        /// row whose payload is still at least InputPayLoad; a column that never drops below
+        /// InputPayLoad gives its last row.
         /// </summary>
         private static
             (bool, List<List<double>>)
@@ -321,17 +321,12 @@ namespace ActLibrary
             {
                 for (var k = 1; k <= j; k++)
                 {
-                    foreach (var TmpData0 in PayLoadTableData[k])
-                    {
-                        TmpData0.Count();
-                    }
-
-                    for (var l = 1; l < PayLoadTableData.Count; l++)
+                    for (var l = 1; l <= PayLoadTableData.Count; l++)
                     {
                         var Payload_Temporary = new List<double>();
-                        // A row shorter than the one above, or an empty row, marks the end of the
-                        // table, so the previous row is taken as the fastest allowed.
-                        if (PayLoadTableData[l].Count < PayLoadTableData[l - 1].Count ||
+                        // The table ends after its last row, or at a row shorter than the one above
+                        // or empty, so the previous row is taken as the fastest allowed.
+                        if (l == PayLoadTableData.Count || PayLoadTableData[l].Count < PayLoadTableData[l - 1].Count ||
                             PayLoadTableData[l].Count == 0)
                         {
                             Payload_Temporary.Add(Convert.ToDouble(PayLoadTableData[0][k]));
