@@ -1929,7 +1929,7 @@ namespace ActLibrary.DetailSelection
             // the row's per-segment term (columns 18–20) and gravity. Math.Abs removes the sign
             // before the cube-mean.
             double constAxialLoad = Math.Abs(constFriction + double.Parse(lifeTimeData[modelIndex][19]) + constGravity);
-            double decAxialLoad = Math.Abs((massSum + actMass) * accel * -1 + decFriction + double.Parse(lifeTimeData[modelIndex][20]) + decGravity);
+            double decAxialLoad = Math.Abs((massSum + actMass) * decel * -1 + decFriction + double.Parse(lifeTimeData[modelIndex][20]) + decGravity);
 
             /// 平均軸方向荷重
             double meanAxialLoad;
