@@ -679,8 +679,8 @@ namespace ActLibrary.DetailSelection
                 pos += V_exe * T_con;
 
                 //減速時間
-                double i = x_time[2] + 0.1;
-                // Deceleration is sampled every 0.01 s, starting 0.1 s after x_time[2], as pos +
+                double i = x_time[2] + 0.01;
+                // Deceleration is sampled every 0.01 s, starting 0.01 s after x_time[2], as pos +
                 // V_exe·t − D·t²/2 with t measured from the start of the phase.
                 while (i < x_time[3])
                 {
@@ -707,7 +707,7 @@ namespace ActLibrary.DetailSelection
 
                     pos += PV * T_prs;
 
-                    i = x_time[4] + 0.1;
+                    i = x_time[4] + 0.01;
                     while (i < x_time[5])
                     {
                         x_time_posi.Add(i);
