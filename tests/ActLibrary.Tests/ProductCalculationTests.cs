@@ -24,8 +24,8 @@ namespace ActLibrary.Tests
             CalculationForTable.initialize_datatable();
             CalculationForTable.calc("Table");
 
-            // Most payload columns never drop below 8 kg; they offer their fastest row. Lead 08 at
-            // 0.1 G cannot reach 700 mm/s in 100 mm and re-reads its payload at 313 mm/s.
+            // Three of the six payload columns never drop below 8 kg and offer their last row. Lead
+            // 08 at 0.1 G cannot reach 700 mm/s in 100 mm and re-reads its payload at 313 mm/s.
             Assert.Equal(new[]
             {
                 new object[] { "FLCR", "16", "02", 0.6, 0.2, 200.0, 10.0, "OK" },
