@@ -51,7 +51,7 @@ namespace ActLibrary.Tests
         }
     
         [Fact]
-        public void SliderSelectionSearchesEjsgAndEbsOnEcgAndLrxeBsOnLrx()
+        public void SliderSelectionSearchesEjsgAndEbsOnEcgAndEcmgAndLrxeBsOnLrx()
         {
             SetRod(100, 5, 0.6, 1, controller: 2);
             Calculation.initialize_datatable();
@@ -63,6 +63,13 @@ namespace ActLibrary.Tests
                 new object[] { "EJSG", "04", "ストレート", "06", 0.57, 0.3, 200.0, 6.0, "OK" },
                 new object[] { "EBS", "04", "ストレート", "06", 0.49, 0.2, 300.0, 8.0, "OK" },
             }, CalcValue.CalcList.Select(row => row.ToArray()));
+
+            // ECMG, the screen's default controller, reads its own EJSG and EBS tables.
+            Calculation.IController = 1;
+            Calculation.initialize_datatable();
+            Calculation.calc("Slider");
+
+            Assert.Equal(new[] { "EJSG", "EBS" }, CalcValue.CalcList.Select(row => (string)row[0]));
 
             Calculation.IController = 3;
             Calculation.initialize_datatable();

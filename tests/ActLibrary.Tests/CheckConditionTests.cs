@@ -63,7 +63,7 @@ namespace ActLibrary.Tests
                 new List<double> { 100, 101, 200, 201, 300 }, new List<double> { 6, 4, 4, 2, 2 },
                 Payloads(new double?[] { 1.0, 0.25 }, new double?[] { 10, 20 }, new double?[] { 5, 0 }));
 
-            Assert.Equal(Result("4ACTL_CS_00009", "1.25", "OK"), new[] { ebr.CheckResultPayloadSpec, ebr.CheckResultPayloadSet, ebr.CheckResultPayloadJudge });
+            Assert.Equal(Result("4以下", "1.25", "OK"), new[] { ebr.CheckResultPayloadSpec, ebr.CheckResultPayloadSet, ebr.CheckResultPayloadJudge });
             Assert.Equal(Result("50～400", "100", "OK"), new[] { ebr.CheckResultStrokeSpec, ebr.CheckResultStrokeSet, ebr.CheckResultStrokeJudge });
             Assert.Equal(Result("0～100", "90", "OK"), new[] { ebr.CheckResultDistSpec, ebr.CheckResultDistSet, ebr.CheckResultDistJudge });
             Assert.Equal(Result("100～300", "150", "OK"), new[] { ebr.CheckResultSpeedSpec, ebr.CheckResultSpeedSet, ebr.CheckResultSpeedJudge });
@@ -164,7 +164,7 @@ namespace ActLibrary.Tests
             };
 
             Assert.True(check.CheckPayloadGuide(arg));
-            Assert.Equal("10ACTL_CS_00009", check.CheckResultPayloadSpec);
+            Assert.Equal("10以下", check.CheckResultPayloadSpec);
             check.CalcGuideLateralLoad(arg);
             Assert.Equal(("4.0", "OK"), (check.CheckResultLateralLoadSet, check.CheckResultLateralLoadJudge));
             check.CalcGuideMP_MR(arg);
