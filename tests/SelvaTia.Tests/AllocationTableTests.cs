@@ -28,18 +28,20 @@ namespace SelvaTia.Tests
             Assert.Equal(bytes * 8, rows.Sum(r => r.used_bit));
         }
 
-        // The ECG rows come from the key triples <prefix>_{I|L|V}_xx_yy: in order of their position,
-        // each as long as the distance to the next, the last up to the end of the area.
+        // The ECG rows come from the keys <prefix>_{I|L|V}_xx_yy: a row for each position with an I or L key,
+        // in order of position, each as long as the distance to the next, the last up to the end of the area;
+        // a text whose key is absent is empty.
         private static readonly string[] Keys = typeof(Resources)
             .GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static).Select(p => p.Name).ToArray();
 
         private static IEnumerable<(string, string, string, int, int)> KeyRows(string prefix, int type, Func<int, int, int> position, Func<int, int> end)
         {
-            var rows = Keys.Where(k => k.StartsWith(prefix + "_I_"))
-                .Select(k => k.Substring(prefix.Length + 3))
+            var rows = Keys.Where(k => k.StartsWith(prefix + "_I_") || k.StartsWith(prefix + "_L_"))
+                .Select(k => k.Substring(prefix.Length + 3)).Distinct()
                 .Select(s => (suffix: s, at: position(int.Parse(s[..2]), int.Parse(s[3..]))))
                 .OrderBy(r => r.at).ToList();
-            string text(string letter, string suffix) => Resources.ResourceManager.GetString(prefix + "_" + letter + "_" + suffix, Resources.Culture);
+            string text(string letter, string suffix) => Keys.Contains(prefix + "_" + letter + "_" + suffix)
+                ? Resources.ResourceManager.GetString(prefix + "_" + letter + "_" + suffix, Resources.Culture) : "";
             return rows.Select((r, i) => (text("I", r.suffix), text("L", r.suffix), text("V", r.suffix),
                 (i + 1 < rows.Count ? rows[i + 1].at : end(r.at)) - r.at, type));
         }
@@ -84,8 +86,10 @@ namespace SelvaTia.Tests
         [Fact]
         public void EcgEtherNetIpListHoldsItsKeysAtByteBit()
         {
-            AssertRows(EcgAlloCationInfomation.ECG_ENIP_PIO_B064_S,
-                KeyRows("AAL_ECG_EN_PIO_B064_S", 0, (x, y) => x * 8 + y, EndOf32BitUnit));
+            // FDP control has no I keys before byte 20: those rows keep their bytes with an empty item text.
+            AssertRows(EcgAlloCationInfomation.ECG_ENIP_FDP_C,
+                KeyRows("AAL_ECG_EN_FDP_C", 1, (x, y) => x * 8 + y, EndOf32BitUnit));
+            Assert.Equal("", EcgAlloCationInfomation.ECG_ENIP_FDP_C[0].item_text);
         }
     }
 }

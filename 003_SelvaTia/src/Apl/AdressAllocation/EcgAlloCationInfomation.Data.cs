@@ -6,8 +6,9 @@ namespace SelvaTia.Apl.AdressAllocation
     public static partial class EcgAlloCationInfomation
     {
         /// <summary>
-        /// Fills the ECG lists: one row per resource key triple
-        /// AAL_ECG_{NP|CL|EC|EN}_&lt;mode&gt;_&lt;S|C&gt;[_area]_{I|L|V}_xx_yy, in the order of the position xx_yy.
+        /// Fills the ECG lists from the resource keys
+        /// AAL_ECG_{NP|CL|EC|EN}_&lt;mode&gt;_&lt;S|C&gt;[_area]_{I|L|V}_xx_yy: one row per position xx_yy that has its
+        /// I or its L key, in the order of the position.
         /// NP: pin index yy of the 13 pins. CL: word xx, bit yy, first RX/RY (REIO) then RWr/RWw (REGI).
         /// EC: 32-bit entry xx (from 01), bit yy, first signals (SIG) then data (DATA). EN: byte xx, bit yy.
         /// used_bit is the distance to the next position in the same area. The last row runs to the end of the
@@ -15,8 +16,8 @@ namespace SelvaTia.Apl.AdressAllocation
         /// station, as EcgCCLinkConfigurationCalculation sets them), or of its 32-bit entry (EC; EN, whose bytes 8
         /// on mirror the EtherCAT data entries). adress_name_type: status (_S) 0, control (_C) 1 for pins, RX/RY,
         /// signals and EtherNet/IP; status 2, control 3 for RWr/RWw and EtherCAT data.
-        /// Where the first commit holds only part of a list's keys, the area stops before the first row that
-        /// lacks one of its three keys.
+        /// Where the first commit holds only part of a position's keys, the text of an absent key is empty; a list
+        /// with neither I nor L keys stays empty.
         /// </summary>
         static EcgAlloCationInfomation()
         {
@@ -1212,7 +1213,7 @@ namespace SelvaTia.Apl.AdressAllocation
                     item_text = Resources.AAL_ECG_CL_HDP_C_REGI_I_06_00, logic_text = Resources.AAL_ECG_CL_HDP_C_REGI_L_06_00, value_text = Resources.AAL_ECG_CL_HDP_C_REGI_V_06_00 },
             });
 
-            // AAL_ECG_EC_PIO_B064_S_SIG: 5 of 18 rows; the V keys of 01_05 to 02_00 are not in the first commit.
+            // AAL_ECG_EC_PIO_B064_S_SIG: the V keys of 01_05 to 02_00 are not in the first commit.
             ECG_ECAT_PIO_B064_S.AddRange(new List<AlloCationInfomation>
             {
                 new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
@@ -1225,6 +1226,32 @@ namespace SelvaTia.Apl.AdressAllocation
                     item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_03, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_03, value_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_V_01_03 },
                 new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
                     item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_04, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_04, value_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_V_01_04 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_05, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_05, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_06, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_06, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_07, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_07, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_08, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_08, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_09, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_09, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_10, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_10, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_11, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_11, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_12, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_12, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_13, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_13, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_14, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_14, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_15, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_15, value_text = "" },
+                new AlloCationInfomation { used_bit = 16, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_01_16, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_01_16, value_text = "" },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 0,
+                    item_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_I_02_00, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_SIG_L_02_00, value_text = "" },
                 new AlloCationInfomation { used_bit = 32, adress_name_type = 2,
                     item_text = Resources.AAL_ECG_EC_PIO_B064_S_DATA_I_01_00, logic_text = Resources.AAL_ECG_EC_PIO_B064_S_DATA_L_01_00, value_text = Resources.AAL_ECG_EC_PIO_B064_S_DATA_V_01_00 },
                 new AlloCationInfomation { used_bit = 32, adress_name_type = 2,
@@ -1519,7 +1546,7 @@ namespace SelvaTia.Apl.AdressAllocation
             // AAL_ECG_EC_SDP_S_DATA: no keys in the first commit.
             // ECG_ECAT_SDP_S stays empty.
 
-            // AAL_ECG_EC_SDP_C_SIG: 18 of 25 rows; the V keys of 02_04 to 02_16 are not in the first commit.
+            // AAL_ECG_EC_SDP_C_SIG: the V keys of 02_04 to 02_16 are not in the first commit.
             ECG_ECAT_SDP_C.AddRange(new List<AlloCationInfomation>
             {
                 new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
@@ -1558,6 +1585,20 @@ namespace SelvaTia.Apl.AdressAllocation
                     item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_01_16, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_01_16, value_text = Resources.AAL_ECG_EC_SDP_C_SIG_V_01_16 },
                 new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
                     item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_00, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_00, value_text = Resources.AAL_ECG_EC_SDP_C_SIG_V_02_00 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_04, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_04, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_05, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_05, value_text = "" },
+                new AlloCationInfomation { used_bit = 6, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_06, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_06, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_12, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_12, value_text = "" },
+                new AlloCationInfomation { used_bit = 2, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_13, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_13, value_text = "" },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_15, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_15, value_text = "" },
+                new AlloCationInfomation { used_bit = 16, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EC_SDP_C_SIG_I_02_16, logic_text = Resources.AAL_ECG_EC_SDP_C_SIG_L_02_16, value_text = "" },
                 new AlloCationInfomation { used_bit = 32, adress_name_type = 3,
                     item_text = Resources.AAL_ECG_EC_SDP_C_DATA_I_01_00, logic_text = Resources.AAL_ECG_EC_SDP_C_DATA_L_01_00, value_text = Resources.AAL_ECG_EC_SDP_C_DATA_V_01_00 },
                 new AlloCationInfomation { used_bit = 32, adress_name_type = 3,
@@ -2388,9 +2429,100 @@ namespace SelvaTia.Apl.AdressAllocation
                     item_text = Resources.AAL_ECG_EN_FDP_S_I_60_00, logic_text = Resources.AAL_ECG_EN_FDP_S_L_60_00, value_text = Resources.AAL_ECG_EN_FDP_S_V_60_00 },
             });
 
-            // AAL_ECG_EN_FDP_C: 0 of 45 rows; the I keys of 00_00 to 16_00 are not in the first commit.
-            // The rows from 20_00 on are left out too: listed alone they would be laid out from byte 0.
-            // ECG_ENIP_FDP_C stays empty.
+            // AAL_ECG_EN_FDP_C: the I keys of 00_00 to 16_00 are not in the first commit.
+            ECG_ENIP_FDP_C.AddRange(new List<AlloCationInfomation>
+            {
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_00 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_01, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_01 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_02, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_02 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_03, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_03 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_04 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_05, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_05 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_06, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_06 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_00_07, value_text = Resources.AAL_ECG_EN_FDP_C_V_00_07 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_00 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_01, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_01 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_02, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_02 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_03, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_03 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_04 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_05, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_05 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_06, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_06 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_01_07, value_text = Resources.AAL_ECG_EN_FDP_C_V_01_07 },
+                new AlloCationInfomation { used_bit = 16, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_02_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_02_00 },
+                new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_04_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_04_00 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_04_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_04_04 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_04_05, value_text = Resources.AAL_ECG_EN_FDP_C_V_04_05 },
+                new AlloCationInfomation { used_bit = 2, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_04_06, value_text = Resources.AAL_ECG_EN_FDP_C_V_04_06 },
+                new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_05_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_05_00 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_05_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_05_04 },
+                new AlloCationInfomation { used_bit = 2, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_05_05, value_text = Resources.AAL_ECG_EN_FDP_C_V_05_05 },
+                new AlloCationInfomation { used_bit = 1, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_05_07, value_text = Resources.AAL_ECG_EN_FDP_C_V_05_07 },
+                new AlloCationInfomation { used_bit = 16, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_06_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_06_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_08_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_08_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_12_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_12_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = "", logic_text = Resources.AAL_ECG_EN_FDP_C_L_16_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_16_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_20_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_20_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_20_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_24_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_24_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_24_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_28_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_28_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_28_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_32_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_32_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_32_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_36_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_36_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_36_00 },
+                new AlloCationInfomation { used_bit = 2, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_40_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_40_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_40_00 },
+                new AlloCationInfomation { used_bit = 2, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_40_02, logic_text = Resources.AAL_ECG_EN_FDP_C_L_40_02, value_text = Resources.AAL_ECG_EN_FDP_C_V_40_02 },
+                new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_40_04, logic_text = Resources.AAL_ECG_EN_FDP_C_L_40_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_40_04 },
+                new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_41_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_41_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_41_00 },
+                new AlloCationInfomation { used_bit = 4, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_41_04, logic_text = Resources.AAL_ECG_EN_FDP_C_L_41_04, value_text = Resources.AAL_ECG_EN_FDP_C_V_41_04 },
+                new AlloCationInfomation { used_bit = 16, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_42_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_42_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_42_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_44_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_44_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_44_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_48_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_48_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_48_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_52_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_52_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_52_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_56_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_56_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_56_00 },
+                new AlloCationInfomation { used_bit = 32, adress_name_type = 1,
+                    item_text = Resources.AAL_ECG_EN_FDP_C_I_60_00, logic_text = Resources.AAL_ECG_EN_FDP_C_L_60_00, value_text = Resources.AAL_ECG_EN_FDP_C_V_60_00 },
+            });
         }
     }
 }
