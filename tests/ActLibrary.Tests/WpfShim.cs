@@ -44,3 +44,53 @@ namespace System.Windows
 namespace System.Windows.Documents.DocumentStructures { }
 
 namespace System.Windows.Media.Animation { }
+
+// Namespaces named by unused using lines of the PDF pages.
+namespace OxyPlot.Wpf { }
+
+namespace System.Windows.Controls { }
+
+namespace System.Windows.Media.Media3D { }
+
+namespace System.Windows.Media.TextFormatting { }
+
+// The WPF imaging types the PDF pages name. No test hands a bitmap, so nothing is encoded.
+namespace System.Windows.Media.Imaging
+{
+    public class BitmapSource { }
+
+    public class RenderTargetBitmap : BitmapSource { }
+
+    public class BitmapFrame : BitmapSource
+    {
+        public static BitmapFrame Create(BitmapSource source) => throw new NotSupportedException("WPF imaging");
+    }
+
+    public class PngBitmapEncoder
+    {
+        public List<BitmapFrame> Frames { get; } = new List<BitmapFrame>();
+
+        public void Save(IO.Stream stream) => throw new NotSupportedException("WPF imaging");
+    }
+}
+
+// The save dialog: it answers with the file a test chose.
+namespace Microsoft.Win32
+{
+    public class SaveFileDialog
+    {
+        public static string Choice;
+
+        public string InitialDirectory { get; set; }
+
+        public string Filter { get; set; }
+
+        public string FileName { get; set; }
+
+        public bool? ShowDialog()
+        {
+            FileName = Choice;
+            return Choice != null;
+        }
+    }
+}

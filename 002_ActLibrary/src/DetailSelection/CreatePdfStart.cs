@@ -10,8 +10,8 @@ namespace ActLibrary.DetailSelection
 
         /// <summary>
         /// Draws the report pages of the product in data and saves the document where the user
-        /// chooses. Rod and Table are chosen by ActType; the other products by their series, as the
-        /// page methods name them. The font family is mapped by the PDFsharp font resolver that
+        /// chooses. Rod and Table are chosen by ActType (their conditions page, then the result
+        /// page); the other products by their series, as the page methods name them. The font family is mapped by the PDFsharp font resolver that
         /// the application installs at start.
         /// </summary>
         public void CreatePdfStart(PdfData data)
@@ -22,10 +22,12 @@ namespace ActLibrary.DetailSelection
             PdfDocument document = new PdfDocument();
             if (data.ActType == "ロッドタイプ")
             {
+                DrawPage(document, (page, gfx) => CreatePdfSelectConditionRodTable(page, gfx, data));
                 DrawPage(document, (page, gfx) => CreatePdfCalResultRod(page, gfx, data));
             }
             else if (data.ActType == "テーブルタイプ")
             {
+                DrawPage(document, (page, gfx) => CreatePdfSelectConditionRodTable(page, gfx, data));
                 DrawPage(document, (page, gfx) => CreatePdfCalResultTable(page, gfx, data));
             }
             else
