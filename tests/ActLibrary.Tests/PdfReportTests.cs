@@ -26,7 +26,7 @@ namespace ActLibrary.Tests
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
             SaveFileDialog.Choice = path;
 
-            // As Table_Selection hands it over for an ECMG FLCR 16 judged OK.
+            // The fields Table_Selection hands over for an ECMG FLCR 16 (ten result rows).
             List<string> results = Enumerable.Range(0, 10).Select(i => "-").ToList();
             new CreatePdf().CreatePdfStart(new PdfData
             {

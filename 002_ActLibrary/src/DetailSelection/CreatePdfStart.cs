@@ -11,8 +11,8 @@ namespace ActLibrary.DetailSelection
         /// <summary>
         /// Draws the report pages of the product in data and saves the document where the user
         /// chooses. Rod and Table are chosen by ActType (their conditions page, then the result
-        /// page); the other products by their series, as the page methods name them. The font family is mapped by the PDFsharp font resolver that
-        /// the application installs at start.
+        /// page); the other products by their series, as the page methods name them. The font
+        /// family is mapped by the PDFsharp font resolver that the application installs at start.
         /// </summary>
         public void CreatePdfStart(PdfData data)
         {
