@@ -47,11 +47,11 @@ namespace ACT_Selection.Rod
             View_cmb_DinrailSelect_Rod.SelectedItem = CmbSelectedItems.Dinrail;
             View_cmb_IOCableSelect_Rod.SelectedItem = CmbSelectedItems.IoCable;
 
-            // Empty strings are shown as "-" in the loaded handler. IoCableModel is not copied
-            // here, so its text block starts empty unless it is set later.
+            // Empty strings are shown as "-" in the loaded handler.
             TextBlock_MotCable_Rod.Text = AttachmentModel.MotCableModel;
             TextBlock_EncCable_Rod.Text = AttachmentModel.EncCableModel;
             TextBlock_Flange_Rod.Text = AttachmentModel.FlangeModel;
+            TextBlock_IoCable_Rod.Text = AttachmentModel.IoCableModel;
         }
 
         /// <summary>
@@ -207,6 +207,23 @@ namespace ACT_Selection.Rod
                 View_cmb_IOCableSelect_Rod.Items.Add("5m(05)");
                 View_cmb_IOCableSelect_Rod.Items.Add("10m(10)");
             }
+
+            // 項目追加後にコンボボックスの初期値を表示する
+            if (View_cmb_MotSetSelect_Rod.Items.Contains(CmbSelectedItems.MotSet))
+            {
+                View_cmb_MotSetSelect_Rod.SelectedItem = CmbSelectedItems.MotSet;
+            }
+            View_cmb_FlangeSelect_Rod.SelectedItem = CmbSelectedItems.Flange;
+            View_cmb_BrakeSelect_Rod.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_EncoderSelect_Rod.SelectedItem = CmbSelectedItems.Encoder;
+            View_cmb_CableSelect_Rod.SelectedItem = CmbSelectedItems.Cable;
+            if (View_cmb_FittingSelect_Rod.Items.Contains(CmbSelectedItems.Fitting))
+            {
+                View_cmb_FittingSelect_Rod.SelectedItem = CmbSelectedItems.Fitting;
+            }
+            View_cmb_IFSelect_Rod.SelectedItem = CmbSelectedItems.If;
+            View_cmb_DinrailSelect_Rod.SelectedItem = CmbSelectedItems.Dinrail;
+            View_cmb_IOCableSelect_Rod.SelectedItem = CmbSelectedItems.IoCable;
 
             if (AttachmentModel.MotCableModel == "")
             {
@@ -419,8 +436,7 @@ namespace ACT_Selection.Rod
                 // Other interfaces force the I/O cable to index 0, "無し(00)", and lock the box. Its
                 // background is reset so it is not flagged as unset.
                 View_cmb_IOCableSelect_Rod.SelectedIndex = NUM_IOCABLE_NONE;
-                // TextBlock_IoCable_Rod is not updated here, so it keeps the last code built while
-                // the interface was "パラレルI/O(NP)".
+                TextBlock_IoCable_Rod.Text = new Slider_Selection().CreateModelIoCable((string)View_cmb_IOCableSelect_Rod.SelectedItem);
                 View_cmb_IOCableSelect_Rod.IsEnabled = false;
                 View_cmb_IOCableSelect_Rod.Background = new SolidColorBrush(Colors.White);
 
@@ -467,6 +483,7 @@ namespace ACT_Selection.Rod
             AttachmentModel.MotCableModel = TextBlock_MotCable_Rod.Text;
             AttachmentModel.EncCableModel = TextBlock_EncCable_Rod.Text;
             AttachmentModel.FlangeModel = TextBlock_Flange_Rod.Text;
+            AttachmentModel.IoCableModel = TextBlock_IoCable_Rod.Text;
 
 
 
