@@ -153,6 +153,20 @@ namespace ACT_Selection.Rod
                 View_cmb_AxisNumSelect_Rod.Items.Add("Aタイプ 2軸(A2)");
             }
 
+            // 項目追加後にコンボボックスの初期値を表示する
+            if (View_cmb_MotSetSelect_Rod.Items.Contains(CmbSelectedItems.MotSet))
+            {
+                View_cmb_MotSetSelect_Rod.SelectedItem = CmbSelectedItems.MotSet;
+            }
+            View_cmb_FlangeSelect_Rod.SelectedItem = CmbSelectedItems.Flange;
+            View_cmb_BrakeSelect_Rod.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_EncoderSelect_Rod.SelectedItem = CmbSelectedItems.Encoder;
+            View_cmb_CableSelect_Rod.SelectedItem = CmbSelectedItems.Cable;
+            View_cmb_EndUnitSelect_Rod.SelectedItem = CmbSelectedItems.EndUnit;
+            View_cmb_IfSelect_Rod.SelectedItem = CmbSelectedItems.If;
+            View_cmb_CclkConnectorCableSelect_Rod.SelectedItem = CmbSelectedItems.CclkConnector;
+            View_cmb_AxisNumSelect_Rod.SelectedItem = CmbSelectedItems.AxisNum;
+
             // An empty part number is shown as "-". If the user never changes the related combo
             // box, the update button writes this "-" back to AttachmentModel.
             if (this.AttachmentModel.MotCableModel == "")
