@@ -36,10 +36,13 @@ namespace ACT_Selection.Rod
 
             ParentValue = parentValue;
 
+            // Fill the combo box lists first so the selections below can find their items.
+            Window_Loaded(this, null);
+
             // サブウインドウのコンボ値を反映
             View_cmb_BrakeSelect_GSSD2.SelectedItem = CmbSelectedItems.Brake;
-            // The combo boxes have no items yet at this point because they are filled in
-            // Window_Loaded, so this selection is applied before the lists exist.
+            // The combo box lists are filled by the Window_Loaded call above, so this selection
+            // is applied after the lists exist.
             View_cmb_EncoderSelect_GSSD2.SelectedItem = CmbSelectedItems.Encoder;
             View_cmb_CableSelect_GSSD2.SelectedItem = CmbSelectedItems.Cable;
             View_cmb_OptionSelect_GSSD2.SelectedItem = CmbSelectedItems.Option;
@@ -379,6 +382,7 @@ namespace ACT_Selection.Rod
                 // Other interfaces force "無し(00)", which is the first item, and lock the box, so
                 // no cable length can be left over from parallel I/O.
                 View_cmb_IOCableSelect_GSSD2.SelectedIndex = 0;
+                TextBlock_IoCable_GSSD2.Text = new Slider_Selection().CreateModelIoCable((string)View_cmb_IOCableSelect_GSSD2.SelectedItem);
                 View_cmb_IOCableSelect_GSSD2.IsEnabled = false;
                 // Set white because the forced choice counts as made.
                 View_cmb_IOCableSelect_GSSD2.Background = new SolidColorBrush(System.Windows.Media.Colors.White);
