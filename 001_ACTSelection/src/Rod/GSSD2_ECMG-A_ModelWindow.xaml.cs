@@ -26,8 +26,9 @@ namespace ACT_Selection.Rod
             AttachmentModel = attachmentModel;
             ParentValue = parentValue;
 
-            // Restores the earlier choices into the combo boxes. Their item lists are only filled
-            // later, in Window_Loaded.
+            // Restores the earlier choices into the combo boxes. Their item lists are filled first
+            // through Window_Loaded, whose guards keep the later Loaded run from adding duplicates.
+            Window_Loaded(this, null);
             View_cmb_BrakeSelect_GSSD2.SelectedItem = CmbSelectedItems.Brake;
             View_cmb_EncoderSelect_GSSD2.SelectedItem = CmbSelectedItems.Encoder;
             View_cmb_CableSelect_GSSD2.SelectedItem = CmbSelectedItems.Cable;
