@@ -112,6 +112,7 @@ namespace ACT_Selection.Rod
                 {
                     var bi_temp = new BitmapImage();
                     bi_temp.BeginInit();
+                    bi_temp.CacheOption = BitmapCacheOption.OnLoad;
                     bi_temp.StreamSource = myStream;
                     bi_temp.EndInit();
                     MomentImage.Source = bi_temp;
