@@ -681,10 +681,11 @@ namespace ACT_Selection.Rod
 
             // Index 1 exists only in the ECG list, so picking it forces the ECG controller.
             // Checking ECG then rebuilds this list and resets it to index 0, re-entering this
-            // handler.
+            // handler, so index 1 is selected again afterwards.
             if (OptionSelect.SelectedIndex == 1)
             {
                 Rod_RButton_ECG.IsChecked = true;
+                OptionSelect.SelectedIndex = 1;
             }
         }
 
