@@ -240,9 +240,10 @@ namespace ACT_Selection.Rod
                 if (stream != null)
                 {
                     var image = new BitmapImage();
-                    // The image is built from a stream that is disposed when this block ends. It
-                    // relies on BitmapImage reading the data during EndInit.
+                    // The image is built from a stream that is disposed when this block ends, so
+                    // OnLoad makes BitmapImage read the data during EndInit.
                     image.BeginInit();
+                    image.CacheOption = BitmapCacheOption.OnLoad;
                     image.StreamSource = stream;
                     image.EndInit();
                     PostureImage.Source = image;
@@ -546,17 +547,24 @@ namespace ACT_Selection.Rod
                         break;
                     }
                 }
-                pressdata.Clear();
-                // A leading 0 fills index 0, so pressdata[1] to [3] line up with CSV columns 1 to
-                // 3: the maximum force, then the lower and upper bounds of the allowed rate.
-                pressdata.Add(0);
-                for (int i = 1; i < pressdt[pressNum].Count; i++)
+                if (pressNum < 0)
                 {
-                    pressdata.Add(int.Parse(pressdt[pressNum][i]));
+                    MessageBox.Show("型番が見つかりません", "RX-Toolbox", MessageBoxButton.OK, MessageBoxImage.Warning);
                 }
-                Press_Max = pressdata[1];
-                press_Temp = pressdata[2];
-                press_Min = pressdata[3];
+                else
+                {
+                    pressdata.Clear();
+                    // A leading 0 fills index 0, so pressdata[1] to [3] line up with CSV columns 1 to
+                    // 3: the maximum force, then the lower and upper bounds of the allowed rate.
+                    pressdata.Add(0);
+                    for (int i = 1; i < pressdt[pressNum].Count; i++)
+                    {
+                        pressdata.Add(int.Parse(pressdt[pressNum][i]));
+                    }
+                    Press_Max = pressdata[1];
+                    press_Temp = pressdata[2];
+                    press_Min = pressdata[3];
+                }
             }
             else
             {
