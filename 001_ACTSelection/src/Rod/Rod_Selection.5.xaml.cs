@@ -55,6 +55,7 @@ namespace ACT_Selection.Rod
                         Text_SelectMotCableModel_Rod.Text = slider_Selection.CreateModelMotCable("EBR", subWinCombDataEBR_ECMGA.Cable, View_cmb_RodConditions_Option.Text);
                         Text_SelectEncCableModel_Rod.Text = slider_Selection.CreateModelEncCable("EBR", subWinCombDataEBR_ECMGA.Cable, View_cmb_RodConditions_Option.Text);
                         Text_SelectAccessoryModel1_Rod.Text = CreateModelFlange(subWinCombDataEBR_ECMGA.Flange, View_cmb_RodCondition_Size.Text);
+                        Text_SelectAccessoryModel2_Rod.Text = "-";
                         Text_SelectCtrlModel_1_Rod.Text = slider_Selection.CreateModelECMG_CModel(subWinCombDataEBR_ECMGA.EndUnit, subWinCombDataEBR_ECMGA.If, subWinCombDataEBR_ECMGA.CclkConnector);
                         // The second controller code is only set for ECMG. ECG pairs fill just one
                         // controller field.
@@ -85,6 +86,7 @@ namespace ACT_Selection.Rod
                         Text_SelectAccessoryModel1_Rod.Text = slider_Selection.CreateModelIoCable(subWinCombDataEBR_ECGA.IoCable);
                         Text_SelectAccessoryModel2_Rod.Text = CreateModelFlange(subWinCombDataEBR_ECGA.Flange, View_cmb_RodCondition_Size.Text);
                         Text_SelectCtrlModel_1_Rod.Text = slider_Selection.CreateModelECG("A", subWinCombDataEBR_ECGA.If, subWinCombDataEBR_ECGA.Dinrail, subWinCombDataEBR_ECGA.Cable);
+                        Text_SelectCtrlModel_2_Rod.Text = "-";
                     }
                 }
                 else
@@ -116,6 +118,8 @@ namespace ACT_Selection.Rod
                         Slider.Slider_Selection slider_Selection = new Slider.Slider_Selection();
                         Text_SelectMotCableModel_Rod.Text = slider_Selection.CreateModelMotCable("GSSD2", subWinCombDataGSSD2_ECMGA.Cable, View_cmb_RodConditions_Option.Text);
                         Text_SelectEncCableModel_Rod.Text = slider_Selection.CreateModelEncCable("GSSD2", subWinCombDataGSSD2_ECMGA.Cable, View_cmb_RodConditions_Option.Text);
+                        Text_SelectAccessoryModel1_Rod.Text = "-";
+                        Text_SelectAccessoryModel2_Rod.Text = "-";
                         Text_SelectCtrlModel_1_Rod.Text = slider_Selection.CreateModelECMG_CModel(subWinCombDataGSSD2_ECMGA.EndUnit, subWinCombDataGSSD2_ECMGA.If, subWinCombDataGSSD2_ECMGA.CclkConnector);
                         Text_SelectCtrlModel_2_Rod.Text = slider_Selection.CreateModelECMG_DModel("A", subWinCombDataGSSD2_ECMGA.AxisNum);
                     }
@@ -135,7 +139,9 @@ namespace ACT_Selection.Rod
                         Text_SelectMotCableModel_Rod.Text = slider_Selection.CreateModelMotCable("GSSD2", subWinCombDataGSSD2_ECGA.Cable, View_cmb_RodConditions_Option.Text);
                         Text_SelectEncCableModel_Rod.Text = slider_Selection.CreateModelEncCable("GSSD2", subWinCombDataGSSD2_ECGA.Cable, View_cmb_RodConditions_Option.Text);
                         Text_SelectAccessoryModel1_Rod.Text = slider_Selection.CreateModelIoCable(subWinCombDataGSSD2_ECGA.IOCable);
+                        Text_SelectAccessoryModel2_Rod.Text = "-";
                         Text_SelectCtrlModel_1_Rod.Text = slider_Selection.CreateModelECG("A", subWinCombDataGSSD2_ECGA.If, subWinCombDataGSSD2_ECGA.Dinrail, subWinCombDataGSSD2_ECGA.Cable);
+                        Text_SelectCtrlModel_2_Rod.Text = "-";
                     }
                 }
                 else
