@@ -165,8 +165,8 @@ namespace ACT_Selection.Rod
             if (DataArrange == true)
             {
                 // Each field is parsed on its own, so every bad field turns red, not only the
-                // first one. These failures suppress only the speed chart, because the payload
-                // chart depends only on Acc and Dec.
+                // first one. These failures suppress the speed chart here; the payload chart is
+                // suppressed below when its series are not refreshed in this run.
                 if (!double.TryParse(View_text_RodCondition_Position.Text, out Position_d))
                 {
                     View_text_RodCondition_Position.Foreground = new SolidColorBrush(Colors.Red);
@@ -240,6 +240,10 @@ namespace ACT_Selection.Rod
                     y_speed = calcChart.y_speed;
                     calcChartLifetime = calcChart.CalcChartLifeTime;
                 }
+                else
+                {
+                    draw_payloadchart_flag = false;
+                }
             }
 
             if (DataArrange == true)
@@ -253,6 +257,7 @@ namespace ACT_Selection.Rod
 
             // When a chart is suppressed, an empty PlotView is added in its place so that the
             // chart area shows nothing instead of a plot.
+            GridSpeedChart.Children.Clear();
             if (draw_speedloadchart_flag == true)
             {
                 calcChart.CreateSpeedChart(x_time, y_speed);
@@ -271,6 +276,7 @@ namespace ACT_Selection.Rod
                 calcChart.ChartPlotModel.InvalidatePlot(true);
             }
 
+            GridPayloadChart.Children.Clear();
             if (draw_payloadchart_flag == true)
             {
                 // The payload chart is given the velocity as raw text, not as the parsed value.
