@@ -117,6 +117,7 @@ namespace ACT_Selection.Rod
             this.dataGrid_Result_Rod[2].ResultColumn1 = checkcondition.CheckResultStrokeSpec;
             this.dataGrid_Result_Rod[2].ResultColumn2 = checkcondition.CheckResultStrokeSet;
             this.dataGrid_Result_Rod[2].ResultColumn3 = checkcondition.CheckResultStrokeJudge;
+            if (!result) { accept = false; }
 
             result = checkcondition.CheckDistance(
                 checkConditionArgument
