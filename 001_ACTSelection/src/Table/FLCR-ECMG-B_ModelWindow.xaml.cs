@@ -120,6 +120,14 @@ namespace ACT_Selection.Table
                 View_cmb_AxisNumSelect_Table.Items.Add("Bタイプ 1軸(B1)");
                 View_cmb_AxisNumSelect_Table.Items.Add("Bタイプ 2軸(B2)");
             }
+            // メイン画面から受け取った選択値をリスト作成後に反映
+            View_cmb_BrakeSelect_Table.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_CableOutput_Table.SelectedItem = CmbSelectedItems.CableOutput;
+            View_cmb_Cable_Table.SelectedItem = CmbSelectedItems.Cable;
+            View_cmb_EndUnitSelect_Table.SelectedItem = CmbSelectedItems.EndUnit;
+            View_cmb_IfSelect_Table.SelectedItem = CmbSelectedItems.If;
+            View_cmb_CclkConnectorCableSelect_Table.SelectedItem = CmbSelectedItems.CclkConnector;
+            View_cmb_AxisNumSelect_Table.SelectedItem = CmbSelectedItems.AxisNum;
             // An empty cable model is shown as "-". On close this text is passed back, so the
             // caller receives "-" rather than an empty string.
             if (AttachmentModel.MECableModel == "")
