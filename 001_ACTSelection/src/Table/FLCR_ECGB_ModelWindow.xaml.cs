@@ -26,7 +26,8 @@ namespace ACT_Selection.Table
             ParentValue = parentValue;
 
             // These assignments run before Window_Loaded fills the combo boxes. At this point the
-            // Items collections are still empty, so the saved values do not match any item here.
+            // Items collections are still empty, so the saved values do not match any item here;
+            // Window_Loaded applies them again once the items exist.
             View_cmb_BrakeSelect_Table.SelectedItem = CmbSelectedItems.Brake;
             View_cmb_CableOutput_Table.SelectedItem = CmbSelectedItems.CableOutput;
             View_cmb_Cable_Table.SelectedItem = CmbSelectedItems.Cable;
@@ -89,6 +90,7 @@ namespace ACT_Selection.Table
                 {
                     View_cmb_Fitting_Table.Items.Add("無し");
                     View_cmb_Fitting_Table.Items.Add("有り(V)");
+                    View_cmb_Fitting_Table.SelectedItem = CmbSelectedItems.Fitting;
                 }
             }
             else if (ParentValue.Option == "標準仕様")
@@ -123,6 +125,14 @@ namespace ACT_Selection.Table
                 View_cmb_IOCableSelect_Table.Items.Add("5m(05)");
                 View_cmb_IOCableSelect_Table.Items.Add("10m(10)");
             }
+
+            // The saved choices are applied now that the lists hold their items.
+            View_cmb_BrakeSelect_Table.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_CableOutput_Table.SelectedItem = CmbSelectedItems.CableOutput;
+            View_cmb_Cable_Table.SelectedItem = CmbSelectedItems.Cable;
+            View_cmb_IFSelect_Table.SelectedItem = CmbSelectedItems.If;
+            View_cmb_DinrailSelect_Table.SelectedItem = CmbSelectedItems.Dinrail;
+            View_cmb_IOCableSelect_Table.SelectedItem = CmbSelectedItems.IoCable;
 
             // An empty part number is shown as "-" so the row does not look blank.
             if (AttachmentModel.MECableModel == "")
