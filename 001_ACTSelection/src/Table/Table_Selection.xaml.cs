@@ -341,7 +341,7 @@ namespace ACT_Selection.Table
                 }
 
                 // 選択されているアイテムを整数型に変換する
-                CalculationForTable.Stroke = System.Convert.ToInt16(Table_MotionStroke_Text.Text);
+                CalculationForTable.Stroke = System.Convert.ToInt16(System.Convert.ToDouble(Table_MotionStroke_Text.Text));
 
                 InputStroke_Text.Text = selectedStrokeItem;
                 InputPosissioningStroke_Text.Text = Table_MotionStroke_Text.Text;
@@ -813,9 +813,8 @@ namespace ACT_Selection.Table
                 return;
             }
 
-            // The integer was already parsed above. A value outside the Int16 range passes
-            // TryParse but makes Convert.ToInt16 throw here.
-            if (System.Convert.ToInt16(curr) == 0)
+            // The integer was already parsed above, so the parsed value is checked here.
+            if (num == 0)
             {
                 textBox.Text = pre_motionstroke_textBox;
                 MessageBox.Show("0以外の数値を入力してください。", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -1416,8 +1415,9 @@ namespace ACT_Selection.Table
                 {
                     var imageSource = new System.Windows.Media.Imaging.BitmapImage();
                     imageSource.BeginInit();
-                    // The stream is disposed when the using block ends. BitmapImage with default
-                    // caching decodes during EndInit, so the image stays usable afterwards.
+                    // The stream is disposed when the using block ends, so OnLoad makes
+                    // BitmapImage decode during EndInit and the image stays usable afterwards.
+                    imageSource.CacheOption = System.Windows.Media.Imaging.BitmapCacheOption.OnLoad;
                     imageSource.StreamSource = resourceStream;
                     imageSource.EndInit();
 
@@ -1675,18 +1675,23 @@ namespace ACT_Selection.Table
                     }
                 }
 
-                pressdata.Clear();
-                pressdata.Add(0);   //ダミー
-                // If no row matches the model key, index stays -1 and data[-1] throws. The key
-                // must be present in the CSV.
-                for (int i = 1; i < data[index].Count; i++)
+                // If no row matches the model key, a warning is shown and the range stays 0.
+                if (index == -1)
                 {
-                    pressdata.Add(int.Parse(data[index][i]));
+                    MessageBox.Show("型番が見つかりません", "RX-Toolbox", MessageBoxButton.OK, MessageBoxImage.Warning);
                 }
-                Press_Max = pressdata[1];
-                min_rate = pressdata[2];
-                max_rate = pressdata[3];
-
+                else
+                {
+                    pressdata.Clear();
+                    pressdata.Add(0);   //ダミー
+                    for (int i = 1; i < data[index].Count; i++)
+                    {
+                        pressdata.Add(int.Parse(data[index][i]));
+                    }
+                    Press_Max = pressdata[1];
+                    min_rate = pressdata[2];
+                    max_rate = pressdata[3];
+                }
             }
             else
             {
@@ -2008,9 +2013,9 @@ namespace ACT_Selection.Table
 
 
             // グラフ追加
+            GridSpeedChart.Children.Clear();
             if (draw_speedloadchart_flag == true)
             {
-                // Each judgement adds a new PlotView to the grid without removing earlier ones.
                 calcChart.CreateSpeedChart(x_time, y_speed);
                 GridSpeedChart.Children.Add(calcChart.ChartPlotView);
             }
@@ -2025,6 +2030,7 @@ namespace ACT_Selection.Table
                 calcChart.ChartPlotModel.InvalidatePlot(true);
             }
 
+            GridPayloadChart.Children.Clear();
             if (draw_payloadchart_flag == true)
             {
                 // PayloadSet comes from CheckItems. If CheckItems did not run, the value from the
@@ -2346,7 +2352,7 @@ namespace ACT_Selection.Table
             else
             {
                 // Repeats the press-rate check so row 6 matches the current inputs. That method
-                // throws if the model key is not found in the press CSV.
+                // shows a warning if the model key is not found in the press CSV.
                 CheckPressRate();
                 if (dataGrid_Result_Table[6].ResultColumn3 == "NG")
                 {
