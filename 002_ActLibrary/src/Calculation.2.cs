@@ -1096,9 +1096,9 @@ namespace ActLibrary
 
                 //1列目の最小値を持つ行をフィルタリングする
                 var Minvalue = RemainingData.Min(row => row.Count > columnsIndex1 ? (double?)row[columnsIndex1] : null);
-                // The lowest speed comes from the passing rows, but the row itself is looked up in
-                // the full time_list by speed. The first row with that speed is taken.
-                List<double> resultTargetDataList = Minvalue != null ? time_list.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == Minvalue) : null;
+                // The lowest speed comes from the passing rows, and the row itself is looked up
+                // among those rows by speed. The first row with that speed is taken.
+                List<double> resultTargetDataList = Minvalue != null ? RemainingData.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == Minvalue) : null;
 
                 var ResultTargetData = new List<object>();
                 if (initialType == "LRXE_BS")
