@@ -868,14 +868,14 @@ namespace ActLibrary
             {
 
                 // Among passing rows, prefers the slowest speed. The matching row is then searched
-                // in the full list, and the first row with that speed is taken.
+                // in the passing rows, and the first row with that speed is taken.
                 var minValueSpeed = bufTime_t.Min(row => row.Count > columnsIndex1 ? row[columnsIndex1] : (double?)null);
 
                 List<double> MinSpeedTime = new List<double>();
 
                 if (minValueSpeed != null)
                 {
-                    MinSpeedTime = time_list.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == minValueSpeed);
+                    MinSpeedTime = bufTime_t.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == minValueSpeed);
 
                 }
                 else
