@@ -219,7 +219,7 @@ namespace ActLibrary
                         }
                     }
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (ArgumentOutOfRangeException ex)
                 {
                     MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message,
                         Properties.Resources.ACTL_CS_00001,
@@ -362,7 +362,7 @@ namespace ActLibrary
 
                     } // for j=...
                 } // for i=...
-                return (true, tableData);
+                return (false, tableData);
 
             }
             catch (IndexOutOfRangeException ex)
