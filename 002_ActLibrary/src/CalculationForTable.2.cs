@@ -461,6 +461,12 @@ namespace ActLibrary
 
                             }
                         }
+                        // every row of this column is at least the payload: the last row is the chosen one
+                        if (outputvariablelist.Count < col && PayLoadTableData.Count > 1)
+                        {
+                            int lastRow = PayLoadTableData.Count - 1;
+                            outputvariablelist.Add(new List<double> { Convert.ToDouble(PayLoadTableData[0][col]), Convert.ToDouble(PayLoadTableData[lastRow][0]), Convert.ToDouble(PayLoadTableData[lastRow][col]) });
+                        }
                     }
                     return (true, outputvariablelist);
                 }
@@ -791,9 +797,9 @@ namespace ActLibrary
 
                 if (MinValueSpeed.HasValue)
                 {
-                    // The lowest speed is searched in time_list rather than filteredList, so a
-                    // failing row with the same speed earlier in the list can be chosen.
-                    innerlist3 = time_list.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == MinValueSpeed.Value);
+                    // The lowest speed is searched in filteredList, so only a row within the
+                    // required time can be chosen.
+                    innerlist3 = filteredList.FirstOrDefault(row => row.Count > columnsIndex1 && row[columnsIndex1] == MinValueSpeed.Value);
                 }
                 else
                 {
