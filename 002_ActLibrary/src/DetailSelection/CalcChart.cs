@@ -1543,7 +1543,7 @@ namespace ActLibrary.DetailSelection
             {
                 Position = AxisPosition.Left,
                 Title = ActLibrary.Properties.Resources.ACTL_CS_00332 + "[N]",
-                Maximum = (ans + 50) % 50,
+                Maximum = (int)Math.Round(Math.Max(ans, y.Max()) / 50) * 50 + 50,
                 Minimum = 0,
                 MajorGridlineStyle = LineStyle.Solid,
                 MinorGridlineStyle = LineStyle.Dash,
