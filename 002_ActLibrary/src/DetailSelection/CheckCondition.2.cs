@@ -774,10 +774,10 @@ namespace ActLibrary.DetailSelection
             if (data.Payloads != null)
             {
                 // Rows 1 to 3 of the payload table (skip 1, take 3) are the A, B and C distances.
-                // The largest value across all five columns is the ABC length compared with the
-                // limit. Null cells are ignored by Max, and an all-null set yields 0.
+                // The value of largest magnitude across all five columns is the ABC length compared
+                // with the limit. Null cells are ignored, and an all-null set yields 0.
                 var valuesToSum = data.Payloads.Cast<DataGrid_Payload>().Skip(skip_index).Take(take_index - skip_index + 1).SelectMany(row => new[] { row.Column2, row.Column3, row.Column4, row.Column5, row.Column6 });
-                var largestValueToSum = valuesToSum.Max();
+                var largestValueToSum = valuesToSum.Where(v => v.HasValue).OrderByDescending(v => Math.Abs(v.Value)).FirstOrDefault();
                 abcLengthMax = largestValueToSum.GetValueOrDefault();
             }
 
@@ -1046,15 +1046,15 @@ namespace ActLibrary.DetailSelection
 
             // 静的モーメント
             double staticLoadRating = double.Parse(_data[num][28]);
-            double maxMoment1 = Math.Max(Math.Max(accLoads[1], constLoads[1]), decLoads[1]);
-            double maxMoment2 = Math.Max(Math.Max(accLoads[2], constLoads[2]), decLoads[2]);
-            double maxMoment3 = Math.Max(Math.Max(accLoads[3], constLoads[3]), decLoads[3]);
+            double maxMoment1 = Math.Max(Math.Max(Math.Abs(accLoads[1]), Math.Abs(constLoads[1])), Math.Abs(decLoads[1]));
+            double maxMoment2 = Math.Max(Math.Max(Math.Abs(accLoads[2]), Math.Abs(constLoads[2])), Math.Abs(decLoads[2]));
+            double maxMoment3 = Math.Max(Math.Max(Math.Abs(accLoads[3]), Math.Abs(constLoads[3])), Math.Abs(decLoads[3]));
             double staticLoad;
             if (data.Posture == ActLibrary.Properties.Resources.ACTL_CS_00018)
             {
-                // totalMass / Gravity is used as the static load for this posture and for unknown
+                // totalMass * Gravity is used as the static load for this posture and for unknown
                 // postures. The other two postures take no direct static load.
-                staticLoad = totalMass / Gravity;
+                staticLoad = totalMass * Gravity;
             }
             else if (data.Posture == ActLibrary.Properties.Resources.ACTL_CS_00019)
             {
@@ -1066,7 +1066,7 @@ namespace ActLibrary.DetailSelection
             }
             else
             {
-                staticLoad = totalMass / Gravity;
+                staticLoad = totalMass * Gravity;
             }
             // Columns 5 to 7 are the static moment ratings and column 28 is the static load
             // rating. The sum must stay below 1.
@@ -1464,16 +1464,20 @@ namespace ActLibrary.DetailSelection
 
             if (data.X_speed != null && data.Y_payload != null)
             {
-                // The upward table match applies here as well. A velocity at or above the last
-                // speed gives a table limit of 0. A velocity at or below the first speed matches
-                // no step and also leaves 0.
-                if (data.Velocity < data.X_speed[data.X_speed.Count - 1])
+                // The upward table match applies here as well. A velocity above the last speed
+                // gives a table limit of 0. A velocity below the first speed matches no step and
+                // also leaves 0.
+                if (data.Velocity <= data.X_speed[data.X_speed.Count - 1])
                 {
                     for (int i = 0; i < data.X_speed.Count; i++)
                     {
                         // The loop runs to the last index. There, X_speed[i + 1] throws unless an
                         // earlier condition fails first.
-                        if (data.X_speed[i] < data.Velocity && data.Velocity <= data.X_speed[i + 1])
+                        if (data.X_speed[i] == data.Velocity)
+                        {
+                            SpeedLoadtable = data.Y_payload[i];
+                        }
+                        else if (data.X_speed[i] < data.Velocity && data.Velocity <= data.X_speed[i + 1])
                         {
                             SpeedLoadtable = data.Y_payload[i + 1];
                         }
