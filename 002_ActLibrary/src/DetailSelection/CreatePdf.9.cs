@@ -84,9 +84,9 @@ namespace ActLibrary.DetailSelection
 
             str = Properties.Resources.ACTL_CS_00100;
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(70, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[7].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Spec?[7]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
             gfx1.DrawString(Properties.Resources.ACTL_CS_00100 + "[N]", font9Regular, XBrushes.Black, new XRect(col2wd, y, w2, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[7].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Set?[7]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[7] ?? "", font9Regular, XBrushes.Black, new XRect(col4wd, y, 40, height2), XStringFormats.TopLeft);
             gfx1.DrawLine(pen, 70, y + penheight, page1.Width.Point - 50, y + penheight);
 
@@ -95,11 +95,11 @@ namespace ActLibrary.DetailSelection
             str = Properties.Resources.ACTL_CS_00101 + "MT";
             y += 20;
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(70, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[8].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Spec?[8]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
 
             str = Properties.Resources.ACTL_CS_00101 + "[Nm]";
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(col2wd, y, w2, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[8].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Set?[8]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
 
             gfx1.DrawString(data?.Judge?[8] ?? "", font9Regular, XBrushes.Black, new XRect(col4wd, y, 40, height2), XStringFormats.TopLeft);
 
@@ -140,10 +140,10 @@ namespace ActLibrary.DetailSelection
             // those of the row above.
             str = Properties.Resources.ACTL_CS_00102 + "MY";
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(70, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[9].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Spec?[9]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
             str = Properties.Resources.ACTL_CS_00102 + "[Nm]";
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(col2wd, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[9].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Set?[9]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[9] ?? "", font9Regular, XBrushes.Black, new XRect(col4wd, y, 40, height2), XStringFormats.TopLeft);
             y += 20;
 
@@ -165,7 +165,7 @@ namespace ActLibrary.DetailSelection
             str = Properties.Resources.ACTL_CS_00103;
             y += 20;
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(70, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[10].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Spec?[10]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
 
             str = Properties.Resources.ACTL_CS_00107 + "[kg]";
             wd1 = gfx1.MeasureString(str, font9Regular);
@@ -190,11 +190,11 @@ namespace ActLibrary.DetailSelection
             // order above, which uses 0 and then 7 to 10.
             str = Properties.Resources.ACTL_CS_00104;
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(70, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[11].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Spec?[11]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col1wd, y, w2, height2), XStringFormats.TopLeft);
 
             str = Properties.Resources.ACTL_CS_00104 + "[N]";
             gfx1.DrawString(str, font9Regular, XBrushes.Black, new XRect(col2wd, y, w1, height2), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[11].ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
+            gfx1.DrawString(data?.Set?[11]?.ToString() ?? "", font9Regular, XBrushes.Black, new XRect(col3wd, y, w2, height2), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[11] ?? "", font9Regular, XBrushes.Black, new XRect(col4wd, y, 40, height2), XStringFormats.TopLeft);
             y += 20;
 
