@@ -95,10 +95,10 @@ namespace SelvaTia.Apl.AdressAllocation
         private bool ecmg_cclk_act_ver(int nw_byte, eCCLK_VERSION cclk_ver_s, eCCLK_SENNYUU cclk_sennyuu_s, eCCLK_EX_CYCLICE cclk_ex_cyclic_s)
         {
             int nw_word;
-            // Integer division drops an odd byte, so 33 bytes gives 16 words and still passes a
+            // An odd byte is rounded up to a whole word, so 33 bytes gives 17 words and fails a
             // "<= 16" limit. Zero or negative byte counts give zero or negative words and pass
             // every size limit; only branches that reject regardless of size turn them down.
-            nw_word = nw_byte / 2;
+            nw_word = (nw_byte + 1) / 2;
 
             // The requested station count decides which table is searched. Each table returns 0 on
             // a fit and 1 otherwise.
