@@ -176,7 +176,7 @@ namespace SelvaTia.Apl.AdressAllocation
                     // 完了メッセージを表示
                     System.Windows.MessageBox.Show(Properties.Resources.AAL_MESSAGEBOX_13, "RX-Toolbox");
                 }
-                catch (System.IO.IOException ex)
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
                 {
                     System.Windows.MessageBox.Show(ex.Message, "RX-Toolbox", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
