@@ -288,6 +288,26 @@ namespace ACT_Selection.Slider
                 View_cmb_RustSelect.IsEnabled=false;
             }
 
+            // 項目追加後にコンボボックスの初期値を表示する
+            if (View_cmb_MotSetSelect.Items.Contains(CmbSelectedItems.MotSet))
+            {
+                View_cmb_MotSetSelect.SelectedItem = CmbSelectedItems.MotSet;
+            }
+            View_cmb_BrakeSelect.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_EncoderSelect.SelectedItem = CmbSelectedItems.Encoder;
+            View_cmb_CableSelect.SelectedItem = CmbSelectedItems.Cable;
+            View_cmb_IFSelect.SelectedItem = CmbSelectedItems.If;
+            View_cmb_DinrailSelect.SelectedItem = CmbSelectedItems.Dinrail;
+            View_cmb_IOCableSelect.SelectedItem = CmbSelectedItems.IoCable;
+            if (View_cmb_RustSelect.Items.Contains(CmbSelectedItems.Rust))
+            {
+                View_cmb_RustSelect.SelectedItem = CmbSelectedItems.Rust;
+            }
+            if (View_cmb_FittingSelect.Items.Contains(CmbSelectedItems.Fitting))
+            {
+                View_cmb_FittingSelect.SelectedItem = CmbSelectedItems.Fitting;
+            }
+
             // ケーブル指定なしの場合
             if (AttachmentModel.MotCableModel == "")
             {
@@ -468,6 +488,7 @@ namespace ACT_Selection.Slider
             else
             {
                 View_cmb_IOCableSelect.SelectedItem = "無し(00)";
+                TextBlock_IoCable.Text = new Slider_Selection().CreateModelIoCable((string)View_cmb_IOCableSelect.SelectedItem);
                 View_cmb_IOCableSelect.IsEnabled = false;
                 View_cmb_IOCableSelect.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.White);
             }

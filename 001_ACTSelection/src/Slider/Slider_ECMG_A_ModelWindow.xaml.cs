@@ -249,6 +249,23 @@ namespace ACT_Selection.Slider
                     break;
             }
 
+            // 項目追加後にコンボボックスの初期値を表示する
+            if (View_cmb_MotSetSelect.Items.Contains(CmbSelectedItems.MotSet))
+            {
+                View_cmb_MotSetSelect.SelectedItem = CmbSelectedItems.MotSet;
+            }
+            View_cmb_BrakeSelect.SelectedItem = CmbSelectedItems.Brake;
+            View_cmb_EncoderSelect.SelectedItem = CmbSelectedItems.Encoder;
+            View_cmb_CableSelect.SelectedItem = CmbSelectedItems.Cable;
+            View_cmb_EndUnitSelect.SelectedItem = CmbSelectedItems.EndUnit;
+            View_cmb_IfSelect.SelectedItem = CmbSelectedItems.If;
+            View_cmb_CclkConnectorCableSelect.SelectedItem = CmbSelectedItems.CclkConnector;
+            View_cmb_AxisNumSelect.SelectedItem = CmbSelectedItems.AxisNum;
+            if (View_cmb_FittingSelect.Items.Contains(CmbSelectedItems.Fitting))
+            {
+                View_cmb_FittingSelect.SelectedItem = CmbSelectedItems.Fitting;
+            }
+
             // モーターケーブルの文字列が空白だった場合ハイフンを表示
             if (AttachmentModel.MotCableModel == "")
             {
