@@ -25,7 +25,7 @@ namespace ActLibrary.Tests
 
         // The checks of 001's Rod CheckItems, for a pressing move 10 mm past Position at 10 mm/s.
         private static CheckCondition CheckRod(string act, string size, string tables, string pressKey, double stroke,
-            double position, string posture, List<double> xSpeed, List<double> yPayload, ObservableCollection<DataGrid_Payload> payloads)
+            double position, string posture, List<double> xSpeed, List<double> yPayload, ObservableCollection<DataGrid_Payload> payloads, double velocity = 150)
         {
             var check = new CheckCondition();
             var arg = new CheckCondition.CheckConditionArgumentValue
@@ -38,7 +38,7 @@ namespace ActLibrary.Tests
                 Posture = posture,
                 MoveMethod = Pressing,
                 Position = position,
-                Velocity = 150,
+                Velocity = velocity,
                 PressDistance = 10,
                 PressSpeed = 10,
                 X_speed = xSpeed,
@@ -82,6 +82,11 @@ namespace ActLibrary.Tests
             Assert.Equal(Result("5～15", "10", "OK"), new[] { gssd2.CheckResultPressSpeedSpec, gssd2.CheckResultPressSpeedSet, gssd2.CheckResultPressSpeedJudge });
             // Vertically the payload chart (2 kg at 150 mm/s) is below the moment limit of offset 10.
             Assert.Equal(Result("2", "1.5", "OK"), new[] { gssd2.CheckResultMomentSpec, gssd2.CheckResultMomentSet, gssd2.CheckResultMomentJudge });
+            // A velocity equal to the chart's last speed takes that speed's payload.
+            var atLastSpeed = CheckRod("GSSD2", "20", "ActLibrary.Horizontal.ECG.GSSD2._20.GE._06._050.", "GSSD2-20GE-06", 50, 40, "垂直",
+                new List<double> { 100, 101, 200 }, new List<double> { 3, 2, 2 },
+                Payloads(new double?[] { 1.0, 0.5 }, new double?[] { 10, 10 }, new double?[] { 0, 0 }), 200);
+            Assert.Equal(Result("2", "1.5", "OK"), new[] { atLastSpeed.CheckResultMomentSpec, atLastSpeed.CheckResultMomentSet, atLastSpeed.CheckResultMomentJudge });
         }
 
         [Fact]
@@ -124,10 +129,15 @@ namespace ActLibrary.Tests
 
             check.CheckMoment(arg);
             Assert.Equal(Result("-150～150", "30", "OK"), new[] { check.CheckResultABCLengthSpec, check.CheckResultABCLengthSet, check.CheckResultABCLengthJudge });
-            Assert.Equal(("0.027", "OK"), (check.CheckResultMomentSet, check.CheckResultMomentJudge));
+            Assert.Equal(("0.037", "OK"), (check.CheckResultMomentSet, check.CheckResultMomentJudge));
             Assert.Equal("OK", check.CheckResultGuideLifetimeJudge);
             // The deceleration segment takes its axial load at 0.2 G, not at the 0.3 G of acceleration.
             Assert.Equal("84712.6", check.CheckResultBallScrewLifetimeSet);
+
+            // A length beyond the negative limit fails even though the other lengths are within it.
+            arg.Payloads = Payloads(new double?[] { 2, 1 }, new double?[] { -200, 0 }, new double?[] { 10, -5 }, new double?[] { 15, 30 });
+            check.CheckMoment(arg);
+            Assert.Equal(Result("-150～150", "-200", "NG"), new[] { check.CheckResultABCLengthSpec, check.CheckResultABCLengthSet, check.CheckResultABCLengthJudge });
         }
 
         [Fact]

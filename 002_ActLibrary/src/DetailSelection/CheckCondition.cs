@@ -1540,8 +1540,8 @@ namespace ActLibrary.DetailSelection
 
                             .SelectMany(row => new[] { row.Column2, row.Column3, row.Column4, row.Column5, row.Column6 }); /// その値を一つのコレクションに集約
 
-                /// 最大値を取得し、適切な型に変換
-                var w_max_count = query.Max();
+                /// 絶対値の最大値を取得し、適切な型に変換
+                var w_max_count = query.Where(v => v.HasValue).OrderByDescending(v => Math.Abs(v.Value)).FirstOrDefault();
                 w_max_countStroke = Convert.ToDouble(w_max_count);
             }
 
@@ -1971,16 +1971,15 @@ namespace ActLibrary.DetailSelection
 
             /// 静的許容荷重・静的許容モーメントに対するモーメント係数
             double allowLoad = double.Parse(lifeTimeData[modelIndex][28]);
-            // These are signed maxima, so a negative deceleration moment never outweighs a
-            // positive one.
-            double maxM1 = Math.Max(Math.Max(accM1, constM1), decM1);
-            double maxM2 = Math.Max(Math.Max(accM2, constM2), decM2);
-            double maxM3 = Math.Max(Math.Max(accM3, constM3), decM3);
+            // These are the largest magnitudes, so a negative deceleration moment counts too.
+            double maxM1 = Math.Max(Math.Max(Math.Abs(accM1), Math.Abs(constM1)), Math.Abs(decM1));
+            double maxM2 = Math.Max(Math.Max(Math.Abs(accM2), Math.Abs(constM2)), Math.Abs(decM2));
+            double maxM3 = Math.Max(Math.Max(Math.Abs(accM3), Math.Abs(constM3)), Math.Abs(decM3));
 
             double verticalLoad;
             if (data.Posture == ActLibrary.Properties.Resources.ACTL_CS_00018)
             {
-                verticalLoad = massSum / 9.8;
+                verticalLoad = massSum * 9.8;
             }
             else if (data.Posture == ActLibrary.Properties.Resources.ACTL_CS_00019)
             {
@@ -1992,7 +1991,7 @@ namespace ActLibrary.DetailSelection
             }
             else
             {
-                verticalLoad = massSum / 9.8;
+                verticalLoad = massSum * 9.8;
             }
 
             // Static coefficient: the vertical term over column 28, plus each peak moment over
@@ -2004,8 +2003,8 @@ namespace ActLibrary.DetailSelection
 
             /// チェック結果 通知（A値B値C値）
             abcLimit = double.Parse(lifeTimeData[modelIndex][24]);
-            // Only the largest A/B/C entry is tested against ±column 24. An empty table passes as
-            // 0.
+            // Only the A/B/C entry of largest magnitude is tested against ±column 24. An empty
+            // table passes as 0.
             if (-abcLimit <= w_max_countStroke && w_max_countStroke <= abcLimit)
             {
                 CheckResultABCLengthJudge = ActLibrary.Properties.Resources.ACTL_CS_00005;
@@ -2421,13 +2420,17 @@ namespace ActLibrary.DetailSelection
             if (data.X_speed != null && data.Y_payload != null)
             {
                 // speedPayload takes the Y_payload value at the upper end of the interval
-                // containing Velocity. A velocity at or above the last X_speed entry, or not above
-                // the first, leaves 0.
-                if (data.Velocity < data.X_speed[data.X_speed.Count - 1])
+                // containing Velocity, or at an X_speed entry equal to it. A velocity above the
+                // last X_speed entry, or below the first, leaves 0.
+                if (data.Velocity <= data.X_speed[data.X_speed.Count - 1])
                 {
                     for (int i = 0; i < data.X_speed.Count; i++)
                     {
-                        if (data.X_speed[i] < data.Velocity && data.Velocity <= data.X_speed[i + 1])
+                        if (data.X_speed[i] == data.Velocity)
+                        {
+                            speedPayload = data.Y_payload[i];
+                        }
+                        else if (data.X_speed[i] < data.Velocity && data.Velocity <= data.X_speed[i + 1])
                         {
                             speedPayload = data.Y_payload[i + 1];
                         }
