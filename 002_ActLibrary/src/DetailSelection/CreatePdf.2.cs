@@ -91,11 +91,11 @@ namespace ActLibrary.DetailSelection
             // Spec, Set and Judge are read by the same index on a condition's headline row, so
             // indices 0, 7, 8, 9, 10 and 11 must line up across the three collections. If the
             // collection is null, the ?. and ?? turn the cell into an empty string.
-            gfx1.DrawString(data?.Spec?[7].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Spec?[7]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col1X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             gfx1.DrawString($"{ActLibrary.Properties.Resources.ACTL_CS_00100}[N]", font9Regular, XBrushes.Black,
             new XRect(col2X, width2, quarterWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[7].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Set?[7]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col3X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[7] ?? "", font9Regular, XBrushes.Black,
             new XRect(judgeX, width2, 40, Y), XStringFormats.TopLeft);
@@ -104,12 +104,12 @@ namespace ActLibrary.DetailSelection
             width2 += 20;
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(70, width2, halfWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[8].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Spec?[8]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col1X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00101}[Nm]";
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(col2X, width2, quarterWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[8].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Set?[8]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col3X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[8] ?? "", font9Regular, XBrushes.Black,
             new XRect(judgeX, width2, 40, Y), XStringFormats.TopLeft);
@@ -149,12 +149,12 @@ namespace ActLibrary.DetailSelection
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00102}MY";
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(70, width2, halfWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[9].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Spec?[9]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col1X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00102}[Nm]";
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(col2X, width2, halfWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[9].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Set?[9]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col3X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[9] ?? "", font9Regular, XBrushes.Black,
             new XRect(judgeX, width2, 40, Y), XStringFormats.TopLeft);
@@ -179,7 +179,7 @@ namespace ActLibrary.DetailSelection
             new XRect(70, width2, halfWidth, Y), XStringFormats.TopLeft);
             // This condition's headline row puts Mass5Guide in the entered-value column instead of
             // a Set entry. Set and Judge index 10 are read only for the judgement.
-            gfx1.DrawString(data?.Spec?[10].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Spec?[10]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col1X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00107}[kg]";
             gfx1.MeasureString(strText, font9Regular);
@@ -201,12 +201,12 @@ namespace ActLibrary.DetailSelection
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00104}";
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(70, width2, halfWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Spec?[11].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Spec?[11]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col1X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             strText = $"{ActLibrary.Properties.Resources.ACTL_CS_00104}[N]";
             gfx1.DrawString(strText, font9Regular, XBrushes.Black,
             new XRect(col2X, width2, halfWidth, Y), XStringFormats.TopLeft);
-            gfx1.DrawString(data?.Set?[11].ToString() ?? "", font9Regular, XBrushes.Black,
+            gfx1.DrawString(data?.Set?[11]?.ToString() ?? "", font9Regular, XBrushes.Black,
             new XRect(col3X, width2, quarterWidth, Y), XStringFormats.TopLeft);
             gfx1.DrawString(data?.Judge?[11] ?? "", font9Regular, XBrushes.Black,
             new XRect(judgeX, width2, 40, Y), XStringFormats.TopLeft);
