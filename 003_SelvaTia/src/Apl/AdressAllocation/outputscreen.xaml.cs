@@ -207,12 +207,12 @@ namespace SelvaTia.Apl.AdressAllocation
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void ExportToCsvFail_Click(object sender, RoutedEventArgs e)
+        public void ExportToCsvFile_Click(object sender, RoutedEventArgs e)
         {
             // Export reads the grids and the state from the last successful allocation. The
             // CC-Link lines are empty for other interfaces.
-            var etf = new ExportToFail(DataGridStatus, DataGridControl, cclink_info, inputdata_info);
-            etf.ExportToCsvFail();
+            var etf = new ExportToFile(DataGridStatus, DataGridControl, cclink_info, inputdata_info);
+            etf.ExportToCsvFile();
         }
 
         /// <summary>
@@ -220,10 +220,10 @@ namespace SelvaTia.Apl.AdressAllocation
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void ExportToExcelFail_Click(object sender, RoutedEventArgs e)
+        public void ExportToExcelFile_Click(object sender, RoutedEventArgs e)
         {
-            var etf = new ExportToFail(DataGridStatus, DataGridControl, cclink_info, inputdata_info);
-            etf.ExportToExcelFail();
+            var etf = new ExportToFile(DataGridStatus, DataGridControl, cclink_info, inputdata_info);
+            etf.ExportToExcelFile();
         }
 
         #region Subroutine

@@ -97,7 +97,7 @@ namespace SelvaTia.Apl.AdressAllocation
     /// Holds the two grids and the info objects by reference, so every export reflects their state
     /// at the moment it is called.
     /// </summary>
-    public class ExportToFail
+    public class ExportToFile
     {
         DataGrid dataGridStatus;
         DataGrid dataGridControl;
@@ -111,7 +111,7 @@ namespace SelvaTia.Apl.AdressAllocation
         /// <param name="DataGridControl">DataGrid</param>
         /// <param name="cclink_info">CC-Link情報</param>
         /// <param name="inputdata_info">入力データ情報</param>
-        public ExportToFail(DataGrid DataGridStatus, DataGrid DataGridControl, List<string> cclink_info, InputDataInfo inputdata_info)
+        public ExportToFile(DataGrid DataGridStatus, DataGrid DataGridControl, List<string> cclink_info, InputDataInfo inputdata_info)
         {
             dataGridStatus = DataGridStatus;
             dataGridControl = DataGridControl;
@@ -122,7 +122,7 @@ namespace SelvaTia.Apl.AdressAllocation
         /// <summary>
         /// CSVファイル出力
         /// </summary>
-        public void ExportToCsvFail()
+        public void ExportToCsvFile()
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
@@ -190,7 +190,7 @@ namespace SelvaTia.Apl.AdressAllocation
         /// <summary>
         /// Excelファイル出力
         /// </summary>
-        public void ExportToExcelFail()
+        public void ExportToExcelFile()
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
