@@ -704,7 +704,7 @@ namespace ActLibrary
 
 
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Resources.ACTL_CS_00000 + $" {ex.Message}", Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
             }

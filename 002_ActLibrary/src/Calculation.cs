@@ -890,7 +890,7 @@ namespace ActLibrary
                 // For each lastColumnsIndex - 1 piece(s) (one piece if there are two columns), search the table
                 lastColumnsIndex = PayLoadTableData[0].Count - 1;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message, Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
             }

@@ -451,7 +451,7 @@ namespace ActLibrary
                 // Header length minus the speed column gives the number of acceleration columns.
                 maxCount = PayLoadTableData[0].Count - 1;
             }
-            catch(IndexOutOfRangeException ex)
+            catch(ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Resources.ACTL_CS_00000 + " " + ex.Message, Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
             }
@@ -969,13 +969,13 @@ namespace ActLibrary
 
             if (transport_Speed != 0)
             {
-                // Divides by 60 to turn a per-minute speed into a per-second one. A speed of 0 is
-                // treated as 1.
+                // Divides by 60 to turn a per-minute speed into a per-second one. A speed of 0 stays
+                // 0 and takes the fixed limit.
                 speed = transport_Speed / 60;
             }
             else
             {
-                speed = 1;
+                speed = 0;
             }
 
             switch (motersize)

@@ -541,7 +541,7 @@ namespace ActLibrary
                 // one-cell header gives 0 and an empty result.
                 gyosuu = PayLoadTableData[0].Count() - 1;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message,
                     Properties.Resources.ACTL_CS_00001, 
@@ -1087,15 +1087,15 @@ namespace ActLibrary
             double IntP;
             double TransportSpeed;
 
-            // Speed is divided by 60, from per-minute to per-second. A speed of 0 is taken as 1 so
-            // the formula below never divides by zero.
+            // Speed is divided by 60, from per-minute to per-second. A speed of 0 stays 0 and takes
+            // the fixed limit below, so the formula never divides by zero.
             if (transport_Speed != 0)
             {
                 TransportSpeed = transport_Speed / 60;
             }
             else
             {
-                TransportSpeed = 1;
+                TransportSpeed = 0;
             };
 
 

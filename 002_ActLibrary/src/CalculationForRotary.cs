@@ -305,7 +305,7 @@ namespace ActLibrary
             {
                 colIndex = PayLoadTableData[0].Count - 1;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message,
                    Properties.Resources.ACTL_CS_00001,

@@ -361,7 +361,7 @@ namespace ActLibrary
                 // Number of acceleration columns, leaving out the speed column 0.
                 rows = PayLoadTableData[0].Count - 1;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             { MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message, Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error); }
             List<string> Maxspd = new List<string>();
             try
@@ -416,7 +416,7 @@ namespace ActLibrary
                 }
                 return (true, ExtractionSpeedAcc);
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message, Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
                 return (false, ExtractionSpeedAcc);
@@ -548,7 +548,7 @@ namespace ActLibrary
                     ValueList.Add(InnerValueList);
                 }
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 MessageBox.Show(Properties.Resources.ACTL_CS_00000 + " " + ex.Message, Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
             }

@@ -389,7 +389,7 @@ namespace ActLibrary
                 // axis count is the header width minus one.
                 numbersOfaxe = PayLoadTableData[0].Count - 1;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 // Handle the exception
                 MessageBox.Show(ActLibrary.Properties.Resources.ACTL_CS_00000 + " " + ex.Message, ActLibrary.Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
@@ -470,7 +470,7 @@ namespace ActLibrary
                     }
                     return (true, outputvariablelist);
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (ArgumentOutOfRangeException ex)
                 {
                     // Handle the exception
                     MessageBox.Show(ActLibrary.Properties.Resources.ACTL_CS_00000 + " " + ex.Message, ActLibrary.Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);
@@ -662,7 +662,7 @@ namespace ActLibrary
 
 
             }
-            catch (IndexOutOfRangeException ex)
+            catch (ArgumentOutOfRangeException ex)
             {
                 // Handle the exception
                 MessageBox.Show(ActLibrary.Properties.Resources.ACTL_CS_00000 + " " + ex.Message, ActLibrary.Properties.Resources.ACTL_CS_00001, MessageBoxButton.OK, MessageBoxImage.Error);

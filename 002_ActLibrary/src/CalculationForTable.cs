@@ -311,7 +311,7 @@ namespace ActLibrary
             {
                 j = PayLoadTableData[0].Count - 1;
             }
-            catch (IndexOutOfRangeException err)
+            catch (ArgumentOutOfRangeException err)
             {
                 MessageBox.Show(Resources.ACTL_CS_00000 + " " + err.Message, Resources.ACTL_CS_00001,
                     MessageBoxButton.OK, MessageBoxImage.Error);
@@ -364,7 +364,7 @@ namespace ActLibrary
 
                 return (true, ret);
             }
-            catch (IndexOutOfRangeException err)
+            catch (ArgumentOutOfRangeException err)
             {
                 MessageBox.Show(Resources.ACTL_CS_00000 + " " + err.Message, Resources.ACTL_CS_00001,
                     MessageBoxButton.OK, MessageBoxImage.Error);
@@ -518,7 +518,7 @@ namespace ActLibrary
                     retVal.Add(Temporary);
                 }
             }
-            catch (IndexOutOfRangeException err)
+            catch (ArgumentOutOfRangeException err)
             {
                 MessageBox.Show(Resources.ACTL_CS_00000 + " " + err.Message, Resources.ACTL_CS_00001,
                     MessageBoxButton.OK, MessageBoxImage.Error);

@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Windows;
 using Xunit;
 
 namespace ActLibrary.Tests
@@ -59,6 +61,8 @@ namespace ActLibrary.Tests
             // Below 0.25 m/s the fixed limit of the size applies.
             Assert.True(CalculationForGuide.JudgeImpactLoad("20", 50, 10));
             Assert.False(CalculationForGuide.JudgeImpactLoad("20", 51, 10));
+            // A work speed of 0 is the slowest, so the fixed limit applies too.
+            Assert.True(CalculationForGuide.JudgeImpactLoad("20", 50, 0));
         }
 
         [Fact]
@@ -83,6 +87,24 @@ namespace ActLibrary.Tests
                 new object[] { "GSTK", "20", "ストレート", "06", 0.49, 0.2, 300.0, "OK", "NG" },
                 new object[] { "GSTK", "32", "ストレート", "06", 0.49, 0.2, 300.0, "OK", "OK" },
             }, Rows(CalculationForStopper.CalcValueForStopper.CalcList));
+        }
+
+        [Theory]
+        [InlineData(typeof(Calculation))]
+        [InlineData(typeof(CalculationForTable))]
+        [InlineData(typeof(CalculationForGuide))]
+        [InlineData(typeof(CalculationForStopper))]
+        [InlineData(typeof(CalculationForRotary))]
+        public void AnEmptyPayloadTableIsReportedAndGivesNoEntries(Type calculator)
+        {
+            // The list indexing of an empty table throws ArgumentOutOfRangeException, which the
+            // table reading catches and reports.
+            MessageBox.LastText = null;
+            var calcPayLoadSpeed = calculator.GetMethod("Calc_PayLoadSpeed", BindingFlags.NonPublic | BindingFlags.Static);
+            var (_, entries) = ((bool, List<List<double>>))calcPayLoadSpeed.Invoke(null, new object[] { 5.0, "ActLibrary.EmptyTable.csv" });
+
+            Assert.Empty(entries);
+            Assert.StartsWith(Properties.Resources.ACTL_CS_00000, MessageBox.LastText);
         }
 
         [Fact]
