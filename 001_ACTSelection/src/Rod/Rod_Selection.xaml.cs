@@ -211,9 +211,9 @@ namespace ACT_Selection.Rod
                         MessageBox.Show("0以外の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
                         return;
                     }
-                    // Compares against the main stroke box, which is parsed here without its own
-                    // check; an empty or non-numeric stroke throws at this point.
-                    if (int_Rod_MotionStrokeInput > Convert.ToInt16(Rod_Stroke_Text.Text))
+                    // Compares against the main stroke as parsed above; an empty or non-numeric
+                    // stroke counts as 0, so the travel distance is reported as beyond it.
+                    if (int_Rod_MotionStrokeInput > strokeForData)
                     {
                         MessageBox.Show("ストローク以内の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
                         return;
@@ -227,7 +227,7 @@ namespace ACT_Selection.Rod
                         MessageBox.Show("0以外の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
                         return;
                     }
-                    if (double_Rod_MotionStrokeInput > Convert.ToDouble(Rod_Stroke_Text.Text))
+                    if (double_Rod_MotionStrokeInput > strokeForData)
                     {
                         MessageBox.Show("ストローク以内の数値を入力してください", "入力エラー", MessageBoxButton.OK, MessageBoxImage.Error);
                         return;
@@ -239,10 +239,9 @@ namespace ACT_Selection.Rod
                     return;
                 }
 
-                // The decimal branch above accepts values such as "12.5", but Convert.ToInt16
-                // throws a FormatException on that text, so only whole numbers reach
-                // Calculation.Stroke.
-                Calculation.Stroke = Convert.ToInt16(Rod_MotionStroke_Text.Text);
+                // The decimal branch above accepts values such as "12.5", which reach
+                // Calculation.Stroke as they are.
+                Calculation.Stroke = Convert.ToDouble(Rod_MotionStroke_Text.Text);
                 InputStroke_Text.Text = Rod_Stroke_Text.Text;
                 InputPosissioningStroke_Text.Text = Rod_MotionStroke_Text.Text;
             }

@@ -534,7 +534,7 @@ namespace ACT_Selection.Slider
         {
             // A fitting forces the direction list to respect the stroke and size limits for left
             // fold. Without a fitting, both R and L are restored.
-            if (View_cmb_FittingSelect.Text == "有り(V)")
+            if (View_cmb_FittingSelect.Text == "有り(V)" || View_cmb_FittingSelect.Text == "有り(C)")
             {
                 if (!View_cmb_MotSetSelect.Items.Contains("右折返し(R)"))
                 {
