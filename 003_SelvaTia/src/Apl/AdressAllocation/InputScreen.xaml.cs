@@ -765,12 +765,15 @@ namespace SelvaTia.Apl.AdressAllocation
                 return;
 
             }
-            // The bulk total is recomputed and shown even in individual mode. The individual total
-            // is refreshed by the SelectionChanged handlers that fire when the loops below change
+            // The bulk total is recomputed and shown in bulk mode only. The individual total is
+            // refreshed by the SelectionChanged handlers that fire when the loops below change
             // axis selections.
-            Bulk_ByteCalc();
-            Sum_ByteSize.Text = ECMG_Bulk_SUM_Byte.ToString();
-            ECMG_limitover(Bulk.IsChecked);
+            if (Bulk.IsChecked == true)
+            {
+                Bulk_ByteCalc();
+                Sum_ByteSize.Text = ECMG_Bulk_SUM_Byte.ToString();
+                ECMG_limitover(Bulk.IsChecked);
+            }
 
             if (numPox != null && !string.IsNullOrWhiteSpace(numPox.Text))
             {
